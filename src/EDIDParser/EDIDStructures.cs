@@ -135,7 +135,9 @@ namespace Jalrorel.Wrapper.EDIDParser
 		public byte Tag_B;
 		/// <summary>FF, FE, FC: up to 13 characters, zero-ended when shorter.</summary>
 		public fixed byte Text_B[14];
-		/// <summary>FD: rates in Hz and kHz (0-510 in 1.4), pixel clock in MHz.</summary>
+		/// <summary>FD: the rate bytes (Hz, kHz), the 1.4 rate offsets of byte 4 (bit 3 max. H.,
+		/// bit 2 min. H., bit 1 max. V., bit 0 min. V.: + 255) and the pixel clock in MHz.</summary>
+		public int RateOffsets_i;
 		public int MinVRate_i;
 		public int MaxVRate_i;
 		public int MinHRate_i;

@@ -1,4 +1,8 @@
 using System;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Jalrorel.Wrapper.EDIDParser;
 
@@ -37,6 +41,25 @@ namespace ValvoVio
         private unsafe DetailedTiming_X* mpDetailedTiming_X;
         private unsafe DisplayDescriptor_X* mpDisplayDescriptor_X;
         private unsafe byte* mpCEAExtensionTable_X;
+        /// <summary>
+        /// The file that Save writes, null for a new or imported table.
+        /// </summary>
+        private string mFileName_s;
+        private readonly string[] mAspectRatioNames_s = { "radioButton1610", "radioButton43", "radioButton54", "radioButton169" };
+        private TextBox[] mChromaticity_O;
+        private RadioButton[] mSyncType_O;
+        /// <summary>
+        /// The display descriptor kinds, in the order of their tags; the last is the dummy.
+        /// </summary>
+        private RadioButton[] mDisplayKind_O;
+        private readonly byte[] mDisplayTags_B = { 0xFF, 0xFE, 0xFD, 0xFC, 0xFB, 0xFA, 0xF9, 0xF8, 0xF7, 0x10 };
+        private readonly string[] mSTD914Enable_s = { "checkBoxSTD9Enable", "checkBoxSTDEnable10", "checkBoxSTDEnable11", "checkBoxSTD12Enable", "checkBoxSTD13Enable", "checkBoxSTD14Enable" };
+        private readonly string[] mSTD914HActive_s = { "textBoxHAct9", "textBoxHACT10", "textBoxHAct11", "textBoxHAct12", "textBoxHAct13", "textBoxHAct14" };
+        private TextBox[] mDCM_O;
+        /// <summary>
+        /// The supported rate boxes of a CVT code, bit 4 to bit 0.
+        /// </summary>
+        private readonly string[] mCVTRates_s = { "checkBoxCVT50", "checkBoxCVT60", "checkBoxCVT75", "checkBoxCVT85", "checkBoxCVT60RB" };
         #endregion
 
         #region Constructor
@@ -59,34 +82,444 @@ namespace ValvoVio
             mpDetailedTiming_X = Module1.@new<DetailedTiming_X>();
             mpDisplayDescriptor_X = Module1.@new<DisplayDescriptor_X>();
 
+            mChromaticity_O = new TextBox[] { textBoxRedX, textBoxRedY, textBoxGreenX, textBoxGreenY, textBoxBlueX, textBoxBlueY, textBoxWhiteX, textBoxWhiteY };
+            mSyncType_O = new RadioButton[] { radioButtonAnalogDef, radioButtonBipAnalogDef, radioButtonDigitalDef, radioButtonDigitSeparateDef };
+            mDisplayKind_O = new RadioButton[] { radioButtonSerialNumber, radioButtonDataString, radioButtonRangeLimit, radioButtonProdName, radioButtonColorPoint,
+                radioButtonSTD, radioButtonColorManag, radioButtonCVT, radioButtonESTIII, radioButtonDummy };
+            mDCM_O = new TextBox[] { textBoxDCMRedA3, textBoxDCMRedA2, textBoxDCMGreenA3, textBoxDCMGreenA2, textBoxDCMBlueA3, textBoxDCMBlueA2 };
             this.FormClosing += new FormClosingEventHandler(this.MainForm_FormClosing);
         }
         #endregion
 
-        public void UpdateHexaViewer(uint TableSize_UL)
+        #region Table loading
+        /// <summary>
+        /// Checks a table (size, header, extension count) and makes it both the original and the
+        /// modified table, then shows it. A table that is no E-EDID is refused with a message and
+        /// the current table stays. Returns true when loaded.
+        /// </summary>
+        private unsafe bool OpenTable(byte[] Table_B)
         {
-        }
-
-        public bool SaveEDID(bool SaveAs_b)
-        {
+            int Error_i;
+            fixed (byte* pTable_B = Table_B)
+            {
+                Error_i = Table_B.Length == 0 ? 1 : EDID_Manager.CheckTable(pTable_B, (uint)Table_B.Length);
+            }
+            if (Error_i != 0)
+            {
+                string[] Reason_s = { "", "its size is not 128 bytes per block", "its header is not 00 FF FF FF FF FF FF 00", "its extension count does not match its size" };
+                MessageBox.Show("This is not an E-EDID: " + Reason_s[Error_i], "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            LoadTable(Table_B);
             return true;
         }
 
+        private unsafe void LoadTable(byte[] Table_B)
+        {
+            Module1.Free(mpTable);
+            mpTable = (byte*)Module1.Malloc((ulong)Table_B.Length);
+            Marshal.Copy(Table_B, 0, (IntPtr)mpTable, Table_B.Length);
+            mTableSize_UL = (uint)Table_B.Length;
+            mSavedTable_B = (byte[])Table_B.Clone();
+            mSavedTableSize_UL = mTableSize_UL;
+
+            GenerateRawControls();
+            UpdateOriginalHexaViewer();
+            UpdateHexaViewer(mTableSize_UL);
+            tabControlMain.Enabled = true;
+            PrintEDID();
+            mModif = false;
+        }
+
+        /// <summary>
+        /// Fills every base block control from the table, with mLoading set so that no handler
+        /// writes back. Controls that the table's version does not define are disabled.
+        /// </summary>
+        private unsafe void PrintEDID()
+        {
+            CultureInfo EnUS_O = new CultureInfo("en-US");
+            mLoading = true;
+            EDID_Manager.GetEDIDStruct(mpTable, mpEDIDStruct_X);
+            bool V14_b = mpEDIDStruct_X->Revision_B >= 4;
+            textBoxVersion.Text = mpEDIDStruct_X->Version_B + "." + mpEDIDStruct_X->Revision_B;
+            textBoxExtensionCount.Text = EDID_Manager.GetExtensionCount(mpTable).ToString();
+
+            //Vendor and product
+            EDID_Manager.GetIdManuName(mpTable, mpIdManuName_c);
+            textBoxManuID.Text = new string(mpIdManuName_c);
+            EDID_Manager.GetIdProductCode(mpTable, mpIdProductCode_c);
+            textBoxProdID.Text = new string(mpIdProductCode_c);
+            EDID_Manager.GetIdSerialNumber(mpTable, mpSerialNumber);
+            textBoxSerialNumber.Text = (*mpSerialNumber).ToString();
+            EDID_Manager.GetManuTime(mpTable, mpManuTime_X);
+            checkBoxModel.Enabled = V14_b;
+            checkBoxModel.Checked = V14_b && mpManuTime_X->Week_i == 0xFF;
+            if (!checkBoxModel.Checked)
+            {
+                textBoxWeek.Text = mpManuTime_X->Week_i.ToString();
+            }
+            textBoxYear.Text = mpManuTime_X->Year_i.ToString();
+
+            //Basic display parameters
+            EDID_Manager.GetVideoInput(mpTable, mpVideoInput_X);
+            radioButtonDigitalInput.Checked = mpVideoInput_X->Digital_b;
+            radioButtonAnalogInput.Checked = !mpVideoInput_X->Digital_b;
+            comboBoxSignalLevel.SelectedIndex = mpVideoInput_X->SignalLevel_i;
+            checkBoxBlankToBlack.Checked = mpVideoInput_X->Setup_b;
+            checkBoxSeparateSync.Checked = mpVideoInput_X->SeparateSync_b;
+            checkBoxCompositeSync.Checked = mpVideoInput_X->CompositeSync_b;
+            checkBoxSyncOnGreen.Checked = mpVideoInput_X->SyncOnGreen_b;
+            checkBoxSerration.Checked = mpVideoInput_X->Serration_b;
+            comboBoxBitDepth.SelectedIndex = mpVideoInput_X->BitDepth_i;
+            comboBoxInterface.SelectedIndex = mpVideoInput_X->Interface_i < comboBoxInterface.Items.Count ? mpVideoInput_X->Interface_i : -1;
+            checkBoxDFP.Checked = (mpVideoInput_X->Interface_i & 0x01) != 0;
+            comboBoxBitDepth.Enabled = V14_b;
+            comboBoxInterface.Enabled = V14_b;
+            checkBoxDFP.Enabled = !V14_b;
+            panelAnalogInput.Enabled = !mpVideoInput_X->Digital_b;
+            panelDigitalInput.Enabled = mpVideoInput_X->Digital_b;
+
+            EDID_Manager.GetScreenSize(mpTable, mpScreenSize_X);
+            radioButtonAR.Enabled = V14_b;
+            textBoxHSize.Text = mpScreenSize_X->HSize_i.ToString();
+            textBoxVSize.Text = mpScreenSize_X->VSize_i.ToString();
+            if (mpScreenSize_X->AspectRatio_f != 0.0f)
+            {
+                radioButtonAR.Checked = true;
+                radioButtonLandscape.Checked = mpScreenSize_X->AspectRatio_f >= 1.0f;
+                radioButtonPortrait.Checked = mpScreenSize_X->AspectRatio_f < 1.0f;
+                textBoxAspectRatio.Text = mpScreenSize_X->AspectRatio_f.ToString("0.00", EnUS_O);
+            }
+            else
+            {
+                radioButtonHVSize.Checked = true;
+            }
+
+            EDID_Manager.GetGamma(mpTable, mpGamma_f);
+            textBoxGamma.Text = (*mpGamma_f == 0.0f) ? "Not Defined" : (*mpGamma_f).ToString("0.00", EnUS_O);
+
+            EDID_Manager.GetFeatureSupport(mpTable, mpFeatureSupport_X);
+            checkBoxStandby.Checked = mpFeatureSupport_X->Standby_b;
+            checkBoxSuspend.Checked = mpFeatureSupport_X->Suspend_b;
+            checkBoxActiveOff.Checked = mpFeatureSupport_X->ActiveOff_b;
+            comboBoxDisplayType.Items.Clear();
+            // A digital 1.4 display gives its color encodings in bits 4-3, any other its type.
+            if (V14_b && mpVideoInput_X->Digital_b)
+                comboBoxDisplayType.Items.AddRange(new object[] { "RGB 4:4:4", "RGB 4:4:4 & YCrCb 4:4:4", "RGB 4:4:4 & YCrCb 4:2:2", "RGB 4:4:4 & YCrCb 4:4:4 & YCrCb 4:2:2" });
+            else
+                comboBoxDisplayType.Items.AddRange(new object[] { "Monochrome or Grayscale Display", "RGB Color Display", "Non-RGB Color Display", "Display Color Type is Undefined" });
+            comboBoxDisplayType.SelectedIndex = mpFeatureSupport_X->DisplayType_i;
+            checkBoxsRGB.Checked = mpFeatureSupport_X->sRGB_b;
+            checkBoxPreferredTiming.Checked = mpFeatureSupport_X->PreferredTiming_b;
+            checkBoxContinuousFreq.Checked = mpFeatureSupport_X->ContinuousFreq_b;
+            checkBoxContinuousFreq.Text = V14_b ? "Continuous Frequency" : "GTF Supported";
+
+            //Color
+            EDID_Manager.GetChromaPoint(mpTable, mpChromaPoint_X);
+            for (int i = 0; i < 8; i++)
+            {
+                mChromaticity_O[i].Text = (((ushort*)mpChromaPoint_X)[i] / 1024.0).ToString("0.000", EnUS_O);
+            }
+
+            //Timings
+            EDID_Manager.GetEstablTimings(mpTable, mpEstablTimings_X);
+            for (int i = 0; i < 17; i++)
+            {
+                ((CheckBox)Ctrl("checkBoxEST" + i)).Checked = mpEstablTimings_X->Timing_b[i];
+            }
+            EDID_Manager.GetStandardTimings(mpTable, mpStandardTimings_X);
+            for (int i = 0; i < 8; i++)
+            {
+                string Suffix_s = i == 0 ? "" : i.ToString();
+                PrintStandardTiming(mpStandardTimings_X + i, "checkBoxEnable" + Suffix_s, "textBoxHActive" + Suffix_s, Suffix_s);
+            }
+
+            //Descriptor blocks defined by 1.4 only
+            radioButtonColorManag.Enabled = V14_b;
+            radioButtonCVT.Enabled = V14_b;
+            radioButtonESTIII.Enabled = V14_b;
+            radioButtonRangeLimitsOnly.Enabled = V14_b;
+            radioButtonCVTSupport.Enabled = V14_b;
+            checkBoxVMinOffset.Enabled = V14_b;
+            checkBoxVMaxOffset.Enabled = V14_b;
+            checkBoxHMinOffset.Enabled = V14_b;
+            checkBoxHMaxOffset.Enabled = V14_b;
+            RefreshDetailedTiming();
+            mLoading = false;
+        }
+
+        /// <summary>
+        /// The enable box first: its handler resets the fields of a slot that is off.
+        /// </summary>
+        private unsafe void PrintStandardTiming(StandardTiming_X* pTiming, string EnableName_s, string HActiveName_s, string Suffix_s)
+        {
+            ((CheckBox)Ctrl(EnableName_s)).Checked = pTiming->Enabled_b;
+            Ctrl(HActiveName_s).Text = pTiming->HActive_i.ToString();
+            Ctrl("textBoxRefresh" + Suffix_s).Text = pTiming->Refresh_i.ToString();
+            ((RadioButton)Ctrl(mAspectRatioNames_s[pTiming->AspectRatio_i] + Suffix_s)).Checked = true;
+        }
+
+        private Control Ctrl(string Name_s)
+        {
+            return Controls.Find(Name_s, true)[0];
+        }
+
+        private unsafe void PrintDetailedTiming(int Block_i)
+        {
+            EDID_Manager.GetDetailedTiming(mpTable, mpDetailedTiming_X, (byte)Block_i);
+            DetailedTiming_X* p = mpDetailedTiming_X;
+            textBoxPxlClk.Text = (p->PixelClock_i / 100.0).ToString("0.00", new CultureInfo("en-US"));
+            textBoxHActPxl.Text = p->HActive_i.ToString();
+            textBoxHBlank.Text = p->HBlank_i.ToString();
+            textBoxHFPorch.Text = p->HFPorch_i.ToString();
+            textBoxHSyncWidth.Text = p->HSyncWidth_i.ToString();
+            textBoxHImageSize.Text = p->HImageSize_i.ToString();
+            textBoxHBorder.Text = p->HBorder_i.ToString();
+            textBoxVActPxl.Text = p->VActive_i.ToString();
+            textBoxVBlank.Text = p->VBlank_i.ToString();
+            textBoxVFPorch.Text = p->VFPorch_i.ToString();
+            textBoxVSyncWidth.Text = p->VSyncWidth_i.ToString();
+            textBoxVImageSize.Text = p->VImageSize_i.ToString();
+            textBoxVBorder.Text = p->VBorder_i.ToString();
+            checkBoxInterlaced.Checked = p->Interlaced_b;
+            comboBoxStereo.SelectedIndex = p->Stereo_i;
+            mSyncType_O[p->SyncType_i].Checked = true;
+            checkBoxSyncOption1.Checked = p->SyncOption1_b;
+            checkBoxSyncOption2.Checked = p->SyncOption2_b;
+        }
+
+        /// <summary>
+        /// Checks the radio of the descriptor's kind (an unknown tag shows as dummy), then fills
+        /// the fields of that kind.
+        /// </summary>
+        private unsafe void PrintDisplayDescriptor(int Block_i)
+        {
+            CultureInfo EnUS_O = new CultureInfo("en-US");
+            EDID_Manager.GetDisplayDescriptor(mpTable, mpDisplayDescriptor_X, (byte)Block_i);
+            DisplayDescriptor_X* p = mpDisplayDescriptor_X;
+            int Kind_i = Array.IndexOf(mDisplayTags_B, p->Tag_B);
+            mDisplayKind_O[Kind_i < 0 ? mDisplayKind_O.Length - 1 : Kind_i].Checked = true;
+            switch (p->Tag_B)
+            {
+                case 0xFF:
+                    textBoxDisplaySerialNumber.Text = new string((sbyte*)p->Text_B);
+                    break;
+                case 0xFE:
+                    textBoxDataString.Text = new string((sbyte*)p->Text_B);
+                    break;
+                case 0xFC:
+                    textBoxProductName.Text = new string((sbyte*)p->Text_B);
+                    break;
+                case 0xFD:
+                    textBoxMinVRate.Text = p->MinVRate_i.ToString();
+                    textBoxMaxVRate.Text = p->MaxVRate_i.ToString();
+                    textBoxMinHRate.Text = p->MinHRate_i.ToString();
+                    textBoxMaxHRate.Text = p->MaxHRate_i.ToString();
+                    textBoxMaxPxlClk.Text = p->MaxPixelClock_i.ToString();
+                    checkBoxHMaxOffset.Checked = (p->RateOffsets_i & 0x08) != 0;
+                    checkBoxHMinOffset.Checked = (p->RateOffsets_i & 0x04) != 0;
+                    checkBoxVMaxOffset.Checked = (p->RateOffsets_i & 0x02) != 0;
+                    checkBoxVMinOffset.Checked = (p->RateOffsets_i & 0x01) != 0;
+                    radioButtonDefaultGTF.Checked = p->TimingSupport_i == 0;
+                    radioButtonRangeLimitsOnly.Checked = p->TimingSupport_i == 1;
+                    radioButtonSecondaryGTF.Checked = p->TimingSupport_i == 2;
+                    radioButtonCVTSupport.Checked = p->TimingSupport_i == 4;
+                    break;
+                case 0xFB:
+                    for (int i = 0; i < 2; i++)
+                    {
+                        string Suffix_s = (i + 1).ToString();
+                        ((CheckBox)Ctrl("checkBoxEnableCP" + Suffix_s)).Checked = p->CPIndex_i[i] != 0;
+                        Ctrl("textBoxCPIndex" + Suffix_s).Text = p->CPIndex_i[i].ToString();
+                        Ctrl("textBoxCPWhiteX" + Suffix_s).Text = (p->CPWhiteX_us[i] / 1024.0).ToString("0.000", EnUS_O);
+                        Ctrl("textBoxCPWhiteY" + Suffix_s).Text = (p->CPWhiteY_us[i] / 1024.0).ToString("0.000", EnUS_O);
+                        Ctrl("textBoxCPGamma" + Suffix_s).Text = p->CPGamma_f[i] == 0.0f ? "Not Defined" : p->CPGamma_f[i].ToString("0.00", EnUS_O);
+                    }
+                    break;
+                case 0xFA:
+                    for (int i = 0; i < 6; i++)
+                    {
+                        StandardTiming_X Timing_X = new StandardTiming_X { Enabled_b = p->STDEnabled_b[i], HActive_i = p->STDHActive_i[i], AspectRatio_i = p->STDAspectRatio_i[i], Refresh_i = p->STDRefresh_i[i] };
+                        PrintStandardTiming(&Timing_X, mSTD914Enable_s[i], mSTD914HActive_s[i], (i + 9).ToString());
+                    }
+                    break;
+                case 0xF9:
+                    for (int i = 0; i < 6; i++)
+                    {
+                        mDCM_O[i].Text = p->DCM_us[i].ToString();
+                    }
+                    break;
+                case 0xF8:
+                    for (int i = 0; i < 4; i++)
+                    {
+                        string Suffix_s = i == 0 ? "" : i.ToString();
+                        Ctrl("textBoxCVTLines" + Suffix_s).Text = p->CVTLines_i[i].ToString();
+                        ((ComboBox)Ctrl("comboBoxCVTAspect" + Suffix_s)).SelectedIndex = p->CVTAspectRatio_i[i];
+                        ((ComboBox)Ctrl("comboBoxCVTPreferred" + Suffix_s)).SelectedIndex = p->CVTPreferred_i[i];
+                        for (int j = 0; j < 5; j++)
+                        {
+                            ((CheckBox)Ctrl(mCVTRates_s[j] + Suffix_s)).Checked = (p->CVTSupported_i[i] & (0x10 >> j)) != 0;
+                        }
+                    }
+                    break;
+                case 0xF7:
+                    for (int i = 0; i < 44; i++)
+                    {
+                        ((CheckBox)Ctrl("checkBoxESTIII" + i)).Checked = p->ESTIII_b[i];
+                    }
+                    break;
+            }
+        }
+        #endregion
+
+        #region File jobs
+        private unsafe void newToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            EDIDVersion EDIDVersion_O = new EDIDVersion();
+            EDIDVersion_O.ShowDialog(this);
+            if (EDIDVersion_O.Result == DialogResult.OK)
+            {
+                byte[] Table_B = new byte[128];
+                fixed (byte* pTable_B = Table_B)
+                {
+                    EDID_Manager.SetDefaultTable(pTable_B, EDIDVersion_O.radioButtonV13.Checked ? (byte)3 : (byte)4);
+                }
+                LoadTable(Table_B);
+                mFileName_s = null;
+            }
+        }
+
+        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog OpenFileDialog_O = new OpenFileDialog();
+            OpenFileDialog_O.Filter = "E-EDID files (*.bin)|*.bin|All files (*.*)|*.*";
+            if (OpenFileDialog_O.ShowDialog(this) == DialogResult.OK)
+            {
+                OpenEDID(OpenFileDialog_O.FileName);
+            }
+        }
+
+        private void OpenEDID(string FileName_s)
+        {
+            byte[] Table_B;
+            try
+            {
+                Table_B = File.ReadAllBytes(FileName_s);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The file could not be read: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (OpenTable(Table_B))
+            {
+                mFileName_s = FileName_s;
+            }
+        }
+
+        private void importFromRegistryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            EDIDRegistry EDIDRegistry_O = new EDIDRegistry();
+            EDIDRegistry_O.ShowDialog(this);
+            if (EDIDRegistry_O.Extracted && OpenTable(EDIDRegistry_O.Table))
+            {
+                mFileName_s = null;
+            }
+        }
+
+        /// <summary>
+        /// Writes the table to the current file, or to the one a SaveFileDialog gives for Save As
+        /// and while there is none. Returns true when nothing was written (no table, cancelled or
+        /// failed).
+        /// </summary>
+        public unsafe bool SaveEDID(bool SaveAs_b)
+        {
+            if (mpTable == null)
+            {
+                return true;
+            }
+            string FileName_s = mFileName_s;
+            if (SaveAs_b || FileName_s == null)
+            {
+                SaveFileDialog SaveFileDialog_O = new SaveFileDialog();
+                SaveFileDialog_O.Filter = "E-EDID files (*.bin)|*.bin|All files (*.*)|*.*";
+                SaveFileDialog_O.DefaultExt = "bin";
+                if (SaveFileDialog_O.ShowDialog(this) != DialogResult.OK)
+                {
+                    return true;
+                }
+                FileName_s = SaveFileDialog_O.FileName;
+            }
+            byte[] Table_B = new byte[mTableSize_UL];
+            Marshal.Copy((IntPtr)mpTable, Table_B, 0, Table_B.Length);
+            try
+            {
+                File.WriteAllBytes(FileName_s, Table_B);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The file could not be saved: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return true;
+            }
+            mFileName_s = FileName_s;
+            mSavedTable_B = Table_B;
+            mSavedTableSize_UL = mTableSize_UL;
+            GenerateOriginalRawControls();
+            UpdateOriginalHexaViewer();
+            mModif = false;
+            return false;
+        }
+        #endregion
+
+        #region Hexa viewer
+        /// <summary>
+        /// Writes the modified bytes into panelModifiedRaw's boxes. Every edit ends here: the
+        /// table is marked modified while it differs from the one opened or last saved (a field
+        /// left unchanged validates too).
+        /// </summary>
+        public unsafe void UpdateHexaViewer(uint TableSize_UL)
+        {
+            bool Modif_b = mTableSize_UL != mSavedTableSize_UL;
+            for (int i = 0; i < TableSize_UL && i < mTableSize_UL; i++)
+            {
+                panelModifiedRaw.Controls["textBoxRaw" + i].Text = mpTable[i].ToString("X2");
+                Modif_b |= i >= mSavedTableSize_UL || mpTable[i] != mSavedTable_B[i];
+            }
+            mModif = Modif_b;
+        }
+
+        private void UpdateOriginalHexaViewer()
+        {
+            for (int i = 0; i < mSavedTableSize_UL; i++)
+            {
+                panelOriginalRaw.Controls["textBoxRaw" + i].Text = mSavedTable_B[i].ToString("X2");
+            }
+        }
+
+        /// <summary>
+        /// Highlights the byte under the pointer and the box of the same offset in the other grid.
+        /// </summary>
         private void HexaViewer_MouseEnter(object sender, EventArgs e)
         {
+            HighlightByte((TextBox)sender, Color.LightSkyBlue);
         }
 
         private void HexaViewer_MouseLeave(object sender, EventArgs e)
         {
+            HighlightByte((TextBox)sender, SystemColors.Control);
         }
 
-        private void PrintDetailedTiming(int Block_i)
+        private void HighlightByte(TextBox Box_O, Color Color_O)
         {
+            Box_O.BackColor = Color_O;
+            Panel OtherPanel_O = Box_O.Parent == panelModifiedRaw ? panelOriginalRaw : panelModifiedRaw;
+            Control Twin_O = OtherPanel_O.Controls[Box_O.Name];
+            if (Twin_O != null)
+            {
+                Twin_O.BackColor = Color_O;
+            }
         }
-
-        private void PrintDisplayDescriptor(int Block_i)
-        {
-        }
+        #endregion
 
         private void ManuID_Validated(object sender, EventArgs e)
         {

@@ -657,16 +657,19 @@ namespace ValvoVio
 			// 
 			this.newToolStripMenuItem.Name = "newToolStripMenuItem";
 			this.newToolStripMenuItem.Text = "&New";
+			this.newToolStripMenuItem.Click += new System.EventHandler(this.newToolStripMenuItem_Click);
 			// 
 			// openToolStripMenuItem
 			// 
 			this.openToolStripMenuItem.Name = "openToolStripMenuItem";
 			this.openToolStripMenuItem.Text = "&Open...";
+			this.openToolStripMenuItem.Click += new System.EventHandler(this.openToolStripMenuItem_Click);
 			// 
 			// importFromRegistryToolStripMenuItem
 			// 
 			this.importFromRegistryToolStripMenuItem.Name = "importFromRegistryToolStripMenuItem";
 			this.importFromRegistryToolStripMenuItem.Text = "&Import from Registry...";
+			this.importFromRegistryToolStripMenuItem.Click += new System.EventHandler(this.importFromRegistryToolStripMenuItem_Click);
 			// 
 			// toolStripSeparator1
 			// 
@@ -764,6 +767,7 @@ namespace ValvoVio
 			this.toolStripButtonNew.ImageTransparentColor = Color.Magenta;
 			this.toolStripButtonNew.Name = "toolStripButtonNew";
 			this.toolStripButtonNew.Text = "New";
+			this.toolStripButtonNew.Click += new System.EventHandler(this.newToolStripMenuItem_Click);
 			// 
 			// toolStripButtonOpen
 			// 
@@ -772,6 +776,7 @@ namespace ValvoVio
 			this.toolStripButtonOpen.ImageTransparentColor = Color.Magenta;
 			this.toolStripButtonOpen.Name = "toolStripButtonOpen";
 			this.toolStripButtonOpen.Text = "Open";
+			this.toolStripButtonOpen.Click += new System.EventHandler(this.openToolStripMenuItem_Click);
 			// 
 			// toolStripButtonSave
 			// 
@@ -1108,9 +1113,9 @@ namespace ValvoVio
 			this.checkBoxSeparateSync.AutoSize = true;
 			this.checkBoxSeparateSync.Location = new Point(6, 55);
 			this.checkBoxSeparateSync.Name = "checkBoxSeparateSync";
-			this.checkBoxSeparateSync.Size = new Size(198, 17);
+			this.checkBoxSeparateSync.Size = new Size(204, 17);
 			this.checkBoxSeparateSync.TabIndex = 3;
-			this.checkBoxSeparateSync.Text = "Separate Sync H & V Supported";
+			this.checkBoxSeparateSync.Text = "Separate Sync H && V Supported";
 			this.checkBoxSeparateSync.UseVisualStyleBackColor = true;
 			this.checkBoxSeparateSync.CheckedChanged += new System.EventHandler(this.VideoInput_Validated);
 			// 
@@ -1726,7 +1731,7 @@ namespace ValvoVio
 			this.groupBoxEstablT.Size = new Size(460, 230);
 			this.groupBoxEstablT.TabIndex = 0;
 			this.groupBoxEstablT.TabStop = false;
-			this.groupBoxEstablT.Text = "Established Timings I & II, Manufacturer's Timings";
+			this.groupBoxEstablT.Text = "Established Timings I && II, Manufacturer's Timings";
 			// 
 			// checkBoxEST0
 			// 
