@@ -12,7 +12,7 @@ namespace ValvoVio
     {
         #region Attribute declaration
         /// <summary>
-        /// The edited table: mTableSize_UL bytes, 128 a block. Null until a table is loaded.
+        /// The edited table: mTableSize_UL bytes, 128 a block.
         /// </summary>
         private unsafe byte* mpTable;
         private uint mTableSize_UL;
@@ -88,6 +88,9 @@ namespace ValvoVio
                 radioButtonSTD, radioButtonColorManag, radioButtonCVT, radioButtonESTIII, radioButtonDummy };
             mDCM_O = new TextBox[] { textBoxDCMRedA3, textBoxDCMRedA2, textBoxDCMGreenA3, textBoxDCMGreenA2, textBoxDCMBlueA3, textBoxDCMBlueA2 };
             this.FormClosing += new FormClosingEventHandler(this.MainForm_FormClosing);
+
+            // The editor starts on a new 1.4 table.
+            NewEDID(4);
         }
         #endregion
 
@@ -126,7 +129,6 @@ namespace ValvoVio
             GenerateRawControls();
             UpdateOriginalHexaViewer();
             UpdateHexaViewer(mTableSize_UL);
-            tabControlMain.Enabled = true;
             PrintEDID();
             mModif = false;
         }
@@ -188,7 +190,8 @@ namespace ValvoVio
                 radioButtonAR.Checked = true;
                 radioButtonLandscape.Checked = mpScreenSize_X->AspectRatio_f >= 1.0f;
                 radioButtonPortrait.Checked = mpScreenSize_X->AspectRatio_f < 1.0f;
-                textBoxAspectRatio.Text = mpScreenSize_X->AspectRatio_f.ToString("0.00", EnUS_O);
+                // A portrait ratio needs 4 decimals to give its byte back.
+                textBoxAspectRatio.Text = mpScreenSize_X->AspectRatio_f.ToString(mpScreenSize_X->AspectRatio_f >= 1.0f ? "0.00" : "0.0000", EnUS_O);
             }
             else
             {
@@ -218,7 +221,7 @@ namespace ValvoVio
             EDID_Manager.GetChromaPoint(mpTable, mpChromaPoint_X);
             for (int i = 0; i < 8; i++)
             {
-                mChromaticity_O[i].Text = (((ushort*)mpChromaPoint_X)[i] / 1024.0).ToString("0.000", EnUS_O);
+                mChromaticity_O[i].Text = ChromaText(((ushort*)mpChromaPoint_X)[i]);
             }
 
             //Timings
@@ -331,8 +334,8 @@ namespace ValvoVio
                         string Suffix_s = (i + 1).ToString();
                         ((CheckBox)Ctrl("checkBoxEnableCP" + Suffix_s)).Checked = p->CPIndex_i[i] != 0;
                         Ctrl("textBoxCPIndex" + Suffix_s).Text = p->CPIndex_i[i].ToString();
-                        Ctrl("textBoxCPWhiteX" + Suffix_s).Text = (p->CPWhiteX_us[i] / 1024.0).ToString("0.000", EnUS_O);
-                        Ctrl("textBoxCPWhiteY" + Suffix_s).Text = (p->CPWhiteY_us[i] / 1024.0).ToString("0.000", EnUS_O);
+                        Ctrl("textBoxCPWhiteX" + Suffix_s).Text = ChromaText(p->CPWhiteX_us[i]);
+                        Ctrl("textBoxCPWhiteY" + Suffix_s).Text = ChromaText(p->CPWhiteY_us[i]);
                         Ctrl("textBoxCPGamma" + Suffix_s).Text = p->CPGamma_f[i] == 0.0f ? "Not Defined" : p->CPGamma_f[i].ToString("0.00", EnUS_O);
                     }
                     break;
@@ -373,20 +376,28 @@ namespace ValvoVio
         #endregion
 
         #region File jobs
-        private unsafe void newToolStripMenuItem_Click(object sender, EventArgs e)
+        private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
             EDIDVersion EDIDVersion_O = new EDIDVersion();
             EDIDVersion_O.ShowDialog(this);
             if (EDIDVersion_O.Result == DialogResult.OK)
             {
-                byte[] Table_B = new byte[128];
-                fixed (byte* pTable_B = Table_B)
-                {
-                    EDID_Manager.SetDefaultTable(pTable_B, EDIDVersion_O.radioButtonV13.Checked ? (byte)3 : (byte)4);
-                }
-                LoadTable(Table_B);
-                mFileName_s = null;
+                NewEDID(EDIDVersion_O.radioButtonV13.Checked ? (byte)3 : (byte)4);
             }
+        }
+
+        /// <summary>
+        /// The default 128-byte base block of revision 3 or 4.
+        /// </summary>
+        private unsafe void NewEDID(byte Revision_B)
+        {
+            byte[] Table_B = new byte[128];
+            fixed (byte* pTable_B = Table_B)
+            {
+                EDID_Manager.SetDefaultTable(pTable_B, Revision_B);
+            }
+            LoadTable(Table_B);
+            mFileName_s = null;
         }
 
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
@@ -429,15 +440,10 @@ namespace ValvoVio
 
         /// <summary>
         /// Writes the table to the current file, or to the one a SaveFileDialog gives for Save As
-        /// and while there is none. Returns true when nothing was written (no table, cancelled or
-        /// failed).
+        /// and while there is none. Returns true when nothing was written (cancelled or failed).
         /// </summary>
         public unsafe bool SaveEDID(bool SaveAs_b)
         {
-            if (mpTable == null)
-            {
-                return true;
-            }
             string FileName_s = mFileName_s;
             if (SaveAs_b || FileName_s == null)
             {
@@ -521,80 +527,388 @@ namespace ValvoVio
         }
         #endregion
 
-        private void ManuID_Validated(object sender, EventArgs e)
+        #region Base block edits
+        /// <summary>
+        /// The end of every edit: a Set's error code leaves the table as it was, shows it again in
+        /// the fields (before the message, whose closing validates the field anew) and gives a
+        /// message; 0 shows the table in the modified grid.
+        /// </summary>
+        private void SetDone(int Error_i, string Message_s)
         {
+            if (Error_i != 0)
+            {
+                PrintEDID();
+                MessageBox.Show(Message_s, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else
+            {
+                UpdateHexaViewer(mTableSize_UL);
+            }
         }
 
-        private void ProdID_Validated(object sender, EventArgs e)
+        /// <summary>
+        /// A whole number typed in a box; text that is none gives int.MaxValue, which every Set
+        /// refuses as out of range.
+        /// </summary>
+        private static int ToInt(TextBox TextBox_O)
         {
+            int Value_i;
+            return int.TryParse(TextBox_O.Text, out Value_i) ? Value_i : int.MaxValue;
         }
 
-        private void TimeManufacture_Validated(object sender, EventArgs e)
+        private static double ToDouble(TextBox TextBox_O)
         {
+            double Value_d;
+            return double.TryParse(TextBox_O.Text.Replace(',', '.'), NumberStyles.Float, new CultureInfo("en-US"), out Value_d) ? Value_d : double.NaN;
         }
 
-        private void VideoInput_Validated(object sender, EventArgs e)
+        private unsafe void ManuID_Validated(object sender, EventArgs e)
         {
+            if (mLoading)
+            {
+                return;
+            }
+            for (int i = 0; i < 3; i++)
+            {
+                mpIdManuName_c[i] = (sbyte)(i < textBoxManuID.Text.Length ? textBoxManuID.Text[i] : ' ');
+            }
+            SetDone(EDID_Manager.SetIdManuName(mpTable, mpIdManuName_c, mTableSize_UL), "Manufacturer ID must have 3 letters from A to Z");
         }
 
-        private void ScreenSize_Validated(object sender, EventArgs e)
+        private unsafe void ProdID_Validated(object sender, EventArgs e)
         {
+            if (mLoading)
+            {
+                return;
+            }
+            for (int i = 0; i < 4; i++)
+            {
+                mpIdProductCode_c[i] = (sbyte)(i < textBoxProdID.Text.Length ? textBoxProdID.Text[i] : ' ');
+            }
+            SetDone(EDID_Manager.SetIdProductCode(mpTable, mpIdProductCode_c, mTableSize_UL), "Product ID must have 4 hexadecimal digits");
         }
 
-        private void FeatureSupport_Validated(object sender, EventArgs e)
+        /// <summary>
+        /// A model year (1.4) is written as week 0xFF.
+        /// </summary>
+        private unsafe void TimeManufacture_Validated(object sender, EventArgs e)
         {
+            if (mLoading)
+            {
+                return;
+            }
+            mpManuTime_X->Week_i = checkBoxModel.Checked ? 0xFF : ToInt(textBoxWeek);
+            mpManuTime_X->Year_i = ToInt(textBoxYear);
+            SetDone(EDID_Manager.SetManuTime(mpTable, mpManuTime_X, mTableSize_UL), "Week must be between 1 and 54 and year between 1990 and 2245");
         }
 
-        private void Chromaticity_Validated(object sender, EventArgs e)
+        private unsafe void VideoInput_Validated(object sender, EventArgs e)
         {
+            panelAnalogInput.Enabled = radioButtonAnalogInput.Checked;
+            panelDigitalInput.Enabled = radioButtonDigitalInput.Checked;
+            if (mLoading)
+            {
+                return;
+            }
+            mpVideoInput_X->Digital_b = radioButtonDigitalInput.Checked;
+            mpVideoInput_X->SignalLevel_i = Math.Max(0, comboBoxSignalLevel.SelectedIndex);
+            mpVideoInput_X->Setup_b = checkBoxBlankToBlack.Checked;
+            mpVideoInput_X->SeparateSync_b = checkBoxSeparateSync.Checked;
+            mpVideoInput_X->CompositeSync_b = checkBoxCompositeSync.Checked;
+            mpVideoInput_X->SyncOnGreen_b = checkBoxSyncOnGreen.Checked;
+            mpVideoInput_X->Serration_b = checkBoxSerration.Checked;
+            mpVideoInput_X->BitDepth_i = Math.Max(0, comboBoxBitDepth.SelectedIndex);
+            mpVideoInput_X->Interface_i = mpEDIDStruct_X->Revision_B >= 4 ? Math.Max(0, comboBoxInterface.SelectedIndex) : (checkBoxDFP.Checked ? 1 : 0);
+            SetDone(EDID_Manager.SetVideoInput(mpTable, mpVideoInput_X, mTableSize_UL), "Video input definition out of range");
         }
 
-        private void EstablTimings_Validated(object sender, EventArgs e)
+        /// <summary>
+        /// The size in cm, or the aspect ratio: its text may carry a comma, as
+        /// radioButtonLandscape_CheckedChanged writes it.
+        /// </summary>
+        private unsafe void ScreenSize_Validated(object sender, EventArgs e)
         {
+            if (mLoading)
+            {
+                return;
+            }
+            mpScreenSize_X->HSize_i = ToInt(textBoxHSize);
+            mpScreenSize_X->VSize_i = ToInt(textBoxVSize);
+            mpScreenSize_X->AspectRatio_f = radioButtonHVSize.Checked ? 0.0f : (float)ToDouble(textBoxAspectRatio);
+            SetDone(EDID_Manager.SetScreenSize(mpTable, mpScreenSize_X, mTableSize_UL), "Screen size or aspect ratio out of range");
         }
 
-        private void STD18_Validated(object sender, EventArgs e)
+        private unsafe void FeatureSupport_Validated(object sender, EventArgs e)
         {
+            if (mLoading)
+            {
+                return;
+            }
+            mpFeatureSupport_X->Standby_b = checkBoxStandby.Checked;
+            mpFeatureSupport_X->Suspend_b = checkBoxSuspend.Checked;
+            mpFeatureSupport_X->ActiveOff_b = checkBoxActiveOff.Checked;
+            mpFeatureSupport_X->DisplayType_i = Math.Max(0, comboBoxDisplayType.SelectedIndex);
+            mpFeatureSupport_X->sRGB_b = checkBoxsRGB.Checked;
+            mpFeatureSupport_X->PreferredTiming_b = checkBoxPreferredTiming.Checked;
+            mpFeatureSupport_X->ContinuousFreq_b = checkBoxContinuousFreq.Checked;
+            SetDone(EDID_Manager.SetFeatureSupport(mpTable, mpFeatureSupport_X, mTableSize_UL), "Feature support out of range");
         }
 
-        private void DetailedTiming_Validated(object sender, EventArgs e)
+        private unsafe void Chromaticity_Validated(object sender, EventArgs e)
         {
+            if (mLoading)
+            {
+                return;
+            }
+            for (int i = 0; i < 8; i++)
+            {
+                ((ushort*)mpChromaPoint_X)[i] = ChromaCode(mChromaticity_O[i]);
+            }
+            SetDone(EDID_Manager.SetChromaPoint(mpTable, mpChromaPoint_X, mTableSize_UL), "Display x, y Chromaticity must be in the range of 0.000 to 0.999");
+        }
+
+        /// <summary>
+        /// A 10-bit chromaticity code with the 4 decimals that give the same code back.
+        /// </summary>
+        private static string ChromaText(ushort Code_us)
+        {
+            return (Code_us / 1024.0).ToString("0.0000", new CultureInfo("en-US"));
+        }
+
+        /// <summary>
+        /// The 10-bit code of a chromaticity box; text that is none gives a code the Set refuses.
+        /// </summary>
+        private static ushort ChromaCode(TextBox TextBox_O)
+        {
+            double Value_d = ToDouble(TextBox_O);
+            return (Value_d >= 0 && Value_d < 1) ? EDID_Manager.ChromaCode(Value_d) : ushort.MaxValue;
+        }
+
+        private unsafe void EstablTimings_Validated(object sender, EventArgs e)
+        {
+            if (mLoading)
+            {
+                return;
+            }
+            for (int i = 0; i < 17; i++)
+            {
+                mpEstablTimings_X->Timing_b[i] = ((CheckBox)Ctrl("checkBoxEST" + i)).Checked;
+            }
+            SetDone(EDID_Manager.SetEstablTimings(mpTable, mpEstablTimings_X, mTableSize_UL), "Established timings out of range");
+        }
+
+        private unsafe void STD18_Validated(object sender, EventArgs e)
+        {
+            if (mLoading)
+            {
+                return;
+            }
+            for (int i = 0; i < 8; i++)
+            {
+                string Suffix_s = i == 0 ? "" : i.ToString();
+                ReadStandardTiming(mpStandardTimings_X + i, "checkBoxEnable" + Suffix_s, "textBoxHActive" + Suffix_s, Suffix_s);
+            }
+            int Error_i = EDID_Manager.SetStandardTimings(mpTable, mpStandardTimings_X, mTableSize_UL);
+            SetDone(Error_i, "Standard timing " + Error_i + " cannot be encoded");
+        }
+
+        private unsafe void ReadStandardTiming(StandardTiming_X* pTiming, string EnableName_s, string HActiveName_s, string Suffix_s)
+        {
+            pTiming->Enabled_b = ((CheckBox)Ctrl(EnableName_s)).Checked;
+            pTiming->HActive_i = ToInt((TextBox)Ctrl(HActiveName_s));
+            pTiming->Refresh_i = ToInt((TextBox)Ctrl("textBoxRefresh" + Suffix_s));
+            pTiming->AspectRatio_i = Array.FindIndex(mAspectRatioNames_s, Name_s => ((RadioButton)Ctrl(Name_s + Suffix_s)).Checked);
+        }
+        #endregion
+
+        #region Descriptor block edits
+        /// <summary>
+        /// The checked block, 0 when none is.
+        /// </summary>
+        private int SelectedBlock()
+        {
+            return radioButtonBlock1.Checked ? 1 : radioButtonBlock2.Checked ? 2 : radioButtonBlock3.Checked ? 3 : radioButtonBlock4.Checked ? 4 : 0;
+        }
+
+        private unsafe void DetailedTiming_Validated(object sender, EventArgs e)
+        {
+            if (mEvenDisabled_b || mLoading)
+            {
+                return;
+            }
+            DetailedTiming_X* p = mpDetailedTiming_X;
+            double PixelClock_d = ToDouble(textBoxPxlClk);
+            p->PixelClock_i = double.IsNaN(PixelClock_d) ? 0 : (int)Math.Round(PixelClock_d * 100);
+            p->HActive_i = ToInt(textBoxHActPxl);
+            p->HBlank_i = ToInt(textBoxHBlank);
+            p->HFPorch_i = ToInt(textBoxHFPorch);
+            p->HSyncWidth_i = ToInt(textBoxHSyncWidth);
+            p->HImageSize_i = ToInt(textBoxHImageSize);
+            p->HBorder_i = ToInt(textBoxHBorder);
+            p->VActive_i = ToInt(textBoxVActPxl);
+            p->VBlank_i = ToInt(textBoxVBlank);
+            p->VFPorch_i = ToInt(textBoxVFPorch);
+            p->VSyncWidth_i = ToInt(textBoxVSyncWidth);
+            p->VImageSize_i = ToInt(textBoxVImageSize);
+            p->VBorder_i = ToInt(textBoxVBorder);
+            p->Interlaced_b = checkBoxInterlaced.Checked;
+            p->Stereo_i = Math.Max(0, comboBoxStereo.SelectedIndex);
+            p->SyncType_i = Array.FindIndex(mSyncType_O, Radio_O => Radio_O.Checked);
+            p->SyncOption1_b = checkBoxSyncOption1.Checked;
+            p->SyncOption2_b = checkBoxSyncOption2.Checked;
+            int Error_i = EDID_Manager.SetDetailedTiming(mpTable, p, (byte)SelectedBlock(), mTableSize_UL);
+            SetDone(Error_i, "Detailed Timing Error: " + Error_i);
+        }
+
+        /// <summary>
+        /// Writes mpDisplayDescriptor_X, its tag and the fields of that tag already set, to the
+        /// selected block.
+        /// </summary>
+        private unsafe void SetDisplayDescriptor(byte Tag_B)
+        {
+            mpDisplayDescriptor_X->Tag_B = Tag_B;
+            int Error_i = EDID_Manager.SetDisplayDescriptor(mpTable, mpDisplayDescriptor_X, (byte)SelectedBlock(), mTableSize_UL);
+            SetDone(Error_i, "Display Descriptor Error: " + Error_i);
+        }
+
+        /// <summary>
+        /// Serial number (FF), data string (FE) and product name (FC): up to 13 characters.
+        /// </summary>
+        private unsafe void SetDisplayText(byte Tag_B, TextBox TextBox_O)
+        {
+            if (mEvenDisabled_b || mLoading)
+            {
+                return;
+            }
+            for (int i = 0; i < 14; i++)
+            {
+                mpDisplayDescriptor_X->Text_B[i] = (byte)(i < Math.Min(13, TextBox_O.Text.Length) ? TextBox_O.Text[i] : 0);
+            }
+            SetDisplayDescriptor(Tag_B);
         }
 
         private void Display_SerialNumber_Validated(object sender, EventArgs e)
         {
+            SetDisplayText(0xFF, textBoxDisplaySerialNumber);
         }
 
         private void Display_DataString_Validated(object sender, EventArgs e)
         {
-        }
-
-        private void Display_RangeLimit_Validated(object sender, EventArgs e)
-        {
+            SetDisplayText(0xFE, textBoxDataString);
         }
 
         private void Display_ProdName_Validated(object sender, EventArgs e)
         {
+            SetDisplayText(0xFC, textBoxProductName);
         }
 
-        private void Display_ColorPoint_Validated(object sender, EventArgs e)
+        /// <summary>
+        /// The timing data of secondary GTF and CVT (bytes 11-17) is kept from the block.
+        /// </summary>
+        private unsafe void Display_RangeLimit_Validated(object sender, EventArgs e)
         {
+            if (mEvenDisabled_b || mLoading)
+            {
+                return;
+            }
+            DisplayDescriptor_X* p = mpDisplayDescriptor_X;
+            p->MinVRate_i = ToInt(textBoxMinVRate);
+            p->MaxVRate_i = ToInt(textBoxMaxVRate);
+            p->MinHRate_i = ToInt(textBoxMinHRate);
+            p->MaxHRate_i = ToInt(textBoxMaxHRate);
+            p->MaxPixelClock_i = ToInt(textBoxMaxPxlClk);
+            p->RateOffsets_i = (checkBoxHMaxOffset.Checked ? 0x08 : 0) | (checkBoxHMinOffset.Checked ? 0x04 : 0) | (checkBoxVMaxOffset.Checked ? 0x02 : 0) | (checkBoxVMinOffset.Checked ? 0x01 : 0);
+            p->TimingSupport_i = radioButtonRangeLimitsOnly.Checked ? 1 : radioButtonSecondaryGTF.Checked ? 2 : radioButtonCVTSupport.Checked ? 4 : 0;
+            byte* pBlock = mpTable + 54 + 18 * (SelectedBlock() - 1);
+            for (int i = 0; i < 7; i++)
+            {
+                p->TimingData_B[i] = pBlock[11 + i];
+            }
+            SetDisplayDescriptor(0xFD);
         }
 
-        private void Display_STD_Validated(object sender, EventArgs e)
+        private unsafe void Display_ColorPoint_Validated(object sender, EventArgs e)
         {
+            if (mEvenDisabled_b || mLoading)
+            {
+                return;
+            }
+            for (int i = 0; i < 2; i++)
+            {
+                string Suffix_s = (i + 1).ToString();
+                double Gamma_d = ToDouble((TextBox)Ctrl("textBoxCPGamma" + Suffix_s));
+                mpDisplayDescriptor_X->CPIndex_i[i] = ToInt((TextBox)Ctrl("textBoxCPIndex" + Suffix_s));
+                mpDisplayDescriptor_X->CPWhiteX_us[i] = ChromaCode((TextBox)Ctrl("textBoxCPWhiteX" + Suffix_s));
+                mpDisplayDescriptor_X->CPWhiteY_us[i] = ChromaCode((TextBox)Ctrl("textBoxCPWhiteY" + Suffix_s));
+                mpDisplayDescriptor_X->CPGamma_f[i] = double.IsNaN(Gamma_d) ? 0.0f : (float)Gamma_d;
+            }
+            SetDisplayDescriptor(0xFB);
         }
 
-        private void Display_ColorManag_Validated(object sender, EventArgs e)
+        private unsafe void Display_STD_Validated(object sender, EventArgs e)
         {
+            if (mEvenDisabled_b || mLoading)
+            {
+                return;
+            }
+            for (int i = 0; i < 6; i++)
+            {
+                StandardTiming_X Timing_X;
+                ReadStandardTiming(&Timing_X, mSTD914Enable_s[i], mSTD914HActive_s[i], (i + 9).ToString());
+                mpDisplayDescriptor_X->STDEnabled_b[i] = Timing_X.Enabled_b;
+                mpDisplayDescriptor_X->STDHActive_i[i] = Timing_X.HActive_i;
+                mpDisplayDescriptor_X->STDAspectRatio_i[i] = Timing_X.AspectRatio_i;
+                mpDisplayDescriptor_X->STDRefresh_i[i] = Timing_X.Refresh_i;
+            }
+            SetDisplayDescriptor(0xFA);
         }
 
-        private void Display_CVT_Validated(object sender, EventArgs e)
+        private unsafe void Display_ColorManag_Validated(object sender, EventArgs e)
         {
+            if (mEvenDisabled_b || mLoading)
+            {
+                return;
+            }
+            for (int i = 0; i < 6; i++)
+            {
+                mpDisplayDescriptor_X->DCM_us[i] = (ushort)Math.Min(ushort.MaxValue, ToInt(mDCM_O[i]));
+            }
+            SetDisplayDescriptor(0xF9);
         }
 
-        private void Display_ESTIII_Validated(object sender, EventArgs e)
+        private unsafe void Display_CVT_Validated(object sender, EventArgs e)
         {
+            if (mEvenDisabled_b || mLoading)
+            {
+                return;
+            }
+            for (int i = 0; i < 4; i++)
+            {
+                string Suffix_s = i == 0 ? "" : i.ToString();
+                mpDisplayDescriptor_X->CVTLines_i[i] = ToInt((TextBox)Ctrl("textBoxCVTLines" + Suffix_s));
+                mpDisplayDescriptor_X->CVTAspectRatio_i[i] = Math.Max(0, ((ComboBox)Ctrl("comboBoxCVTAspect" + Suffix_s)).SelectedIndex);
+                mpDisplayDescriptor_X->CVTPreferred_i[i] = Math.Max(0, ((ComboBox)Ctrl("comboBoxCVTPreferred" + Suffix_s)).SelectedIndex);
+                mpDisplayDescriptor_X->CVTSupported_i[i] = 0;
+                for (int j = 0; j < 5; j++)
+                {
+                    mpDisplayDescriptor_X->CVTSupported_i[i] |= ((CheckBox)Ctrl(mCVTRates_s[j] + Suffix_s)).Checked ? 0x10 >> j : 0;
+                }
+            }
+            SetDisplayDescriptor(0xF8);
         }
+
+        private unsafe void Display_ESTIII_Validated(object sender, EventArgs e)
+        {
+            if (mEvenDisabled_b || mLoading)
+            {
+                return;
+            }
+            for (int i = 0; i < 44; i++)
+            {
+                mpDisplayDescriptor_X->ESTIII_b[i] = ((CheckBox)Ctrl("checkBoxESTIII" + i)).Checked;
+            }
+            SetDisplayDescriptor(0xF7);
+        }
+        #endregion
     }
 }

@@ -809,7 +809,6 @@ namespace ValvoVio
 			this.tabControlMain.Controls.Add(this.tabPageEstablTimings);
 			this.tabControlMain.Controls.Add(this.tabPageStandardTimings);
 			this.tabControlMain.Controls.Add(this.tabPageDescriptor);
-			this.tabControlMain.Enabled = false;
 			this.tabControlMain.Location = new Point(3, 52);
 			this.tabControlMain.Name = "tabControlMain";
 			this.tabControlMain.SelectedIndex = 0;
@@ -1347,7 +1346,7 @@ namespace ValvoVio
 			// textBoxAspectRatio
 			// 
 			this.textBoxAspectRatio.Location = new Point(60, 19);
-			this.textBoxAspectRatio.MaxLength = 4;
+			this.textBoxAspectRatio.MaxLength = 6;
 			this.textBoxAspectRatio.Name = "textBoxAspectRatio";
 			this.textBoxAspectRatio.Size = new Size(60, 20);
 			this.textBoxAspectRatio.TabIndex = 1;
@@ -1579,7 +1578,7 @@ namespace ValvoVio
 			// textBoxRedX
 			// 
 			this.textBoxRedX.Location = new Point(70, 44);
-			this.textBoxRedX.MaxLength = 5;
+			this.textBoxRedX.MaxLength = 6;
 			this.textBoxRedX.Name = "textBoxRedX";
 			this.textBoxRedX.Size = new Size(60, 20);
 			this.textBoxRedX.TabIndex = 3;
@@ -1591,7 +1590,7 @@ namespace ValvoVio
 			// textBoxRedY
 			// 
 			this.textBoxRedY.Location = new Point(150, 44);
-			this.textBoxRedY.MaxLength = 5;
+			this.textBoxRedY.MaxLength = 6;
 			this.textBoxRedY.Name = "textBoxRedY";
 			this.textBoxRedY.Size = new Size(60, 20);
 			this.textBoxRedY.TabIndex = 4;
@@ -1612,7 +1611,7 @@ namespace ValvoVio
 			// textBoxGreenX
 			// 
 			this.textBoxGreenX.Location = new Point(70, 74);
-			this.textBoxGreenX.MaxLength = 5;
+			this.textBoxGreenX.MaxLength = 6;
 			this.textBoxGreenX.Name = "textBoxGreenX";
 			this.textBoxGreenX.Size = new Size(60, 20);
 			this.textBoxGreenX.TabIndex = 6;
@@ -1624,7 +1623,7 @@ namespace ValvoVio
 			// textBoxGreenY
 			// 
 			this.textBoxGreenY.Location = new Point(150, 74);
-			this.textBoxGreenY.MaxLength = 5;
+			this.textBoxGreenY.MaxLength = 6;
 			this.textBoxGreenY.Name = "textBoxGreenY";
 			this.textBoxGreenY.Size = new Size(60, 20);
 			this.textBoxGreenY.TabIndex = 7;
@@ -1645,7 +1644,7 @@ namespace ValvoVio
 			// textBoxBlueX
 			// 
 			this.textBoxBlueX.Location = new Point(70, 104);
-			this.textBoxBlueX.MaxLength = 5;
+			this.textBoxBlueX.MaxLength = 6;
 			this.textBoxBlueX.Name = "textBoxBlueX";
 			this.textBoxBlueX.Size = new Size(60, 20);
 			this.textBoxBlueX.TabIndex = 9;
@@ -1657,7 +1656,7 @@ namespace ValvoVio
 			// textBoxBlueY
 			// 
 			this.textBoxBlueY.Location = new Point(150, 104);
-			this.textBoxBlueY.MaxLength = 5;
+			this.textBoxBlueY.MaxLength = 6;
 			this.textBoxBlueY.Name = "textBoxBlueY";
 			this.textBoxBlueY.Size = new Size(60, 20);
 			this.textBoxBlueY.TabIndex = 10;
@@ -1678,7 +1677,7 @@ namespace ValvoVio
 			// textBoxWhiteX
 			// 
 			this.textBoxWhiteX.Location = new Point(70, 134);
-			this.textBoxWhiteX.MaxLength = 5;
+			this.textBoxWhiteX.MaxLength = 6;
 			this.textBoxWhiteX.Name = "textBoxWhiteX";
 			this.textBoxWhiteX.Size = new Size(60, 20);
 			this.textBoxWhiteX.TabIndex = 12;
@@ -1690,7 +1689,7 @@ namespace ValvoVio
 			// textBoxWhiteY
 			// 
 			this.textBoxWhiteY.Location = new Point(150, 134);
-			this.textBoxWhiteY.MaxLength = 5;
+			this.textBoxWhiteY.MaxLength = 6;
 			this.textBoxWhiteY.Name = "textBoxWhiteY";
 			this.textBoxWhiteY.Size = new Size(60, 20);
 			this.textBoxWhiteY.TabIndex = 13;
@@ -3770,7 +3769,7 @@ namespace ValvoVio
 			// textBoxCPWhiteX1
 			// 
 			this.textBoxCPWhiteX1.Location = new Point(120, 3);
-			this.textBoxCPWhiteX1.MaxLength = 5;
+			this.textBoxCPWhiteX1.MaxLength = 6;
 			this.textBoxCPWhiteX1.Name = "textBoxCPWhiteX1";
 			this.textBoxCPWhiteX1.Size = new Size(50, 20);
 			this.textBoxCPWhiteX1.TabIndex = 3;
@@ -3791,7 +3790,7 @@ namespace ValvoVio
 			// textBoxCPWhiteY1
 			// 
 			this.textBoxCPWhiteY1.Location = new Point(205, 3);
-			this.textBoxCPWhiteY1.MaxLength = 5;
+			this.textBoxCPWhiteY1.MaxLength = 6;
 			this.textBoxCPWhiteY1.Name = "textBoxCPWhiteY1";
 			this.textBoxCPWhiteY1.Size = new Size(50, 20);
 			this.textBoxCPWhiteY1.TabIndex = 5;
@@ -3880,7 +3879,7 @@ namespace ValvoVio
 			// textBoxCPWhiteX2
 			// 
 			this.textBoxCPWhiteX2.Location = new Point(120, 3);
-			this.textBoxCPWhiteX2.MaxLength = 5;
+			this.textBoxCPWhiteX2.MaxLength = 6;
 			this.textBoxCPWhiteX2.Name = "textBoxCPWhiteX2";
 			this.textBoxCPWhiteX2.Size = new Size(50, 20);
 			this.textBoxCPWhiteX2.TabIndex = 3;
@@ -3901,7 +3900,7 @@ namespace ValvoVio
 			// textBoxCPWhiteY2
 			// 
 			this.textBoxCPWhiteY2.Location = new Point(205, 3);
-			this.textBoxCPWhiteY2.MaxLength = 5;
+			this.textBoxCPWhiteY2.MaxLength = 6;
 			this.textBoxCPWhiteY2.Name = "textBoxCPWhiteY2";
 			this.textBoxCPWhiteY2.Size = new Size(50, 20);
 			this.textBoxCPWhiteY2.TabIndex = 5;

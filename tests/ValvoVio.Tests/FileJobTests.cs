@@ -33,10 +33,12 @@ namespace ValvoVio.Tests
         {
             using (FormDriver Driver_O = new FormDriver())
             {
+                byte[] Table_B = FormDriver.MakeTable(3, 0);
+                Driver_O.Call("OpenEDID", FormDriver.TempFile(Table_B));
                 Driver_O.Answer(f => ((IButtonControl)f.CancelButton).PerformClick());
                 Driver_O.Call("newToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.Equal(0u, Driver_O.Get<uint>("mTableSize_UL"));
-                Assert.False(Driver_O.Get<TabControl>("tabControlMain").Enabled);
+                Assert.Equal(Table_B, Driver_O.Table());
+                Assert.NotNull(Driver_O.Get<string>("mFileName_s"));
             }
         }
 

@@ -128,12 +128,16 @@ namespace ValvoVio.Tests
             return Dir_s;
         }
 
+        /// <summary>
+        /// Closing validates the focused field, which can mark the table modified again: the
+        /// save question is closed as cancelled and the form disposed.
+        /// </summary>
         public void Dispose()
         {
-            mTimer.Stop();
             Set("mModif", false);
             Form.Close();
             Form.Dispose();
+            mTimer.Stop();
         }
     }
 }
