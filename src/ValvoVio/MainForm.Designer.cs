@@ -1955,8 +1955,6 @@ namespace ValvoVio
 			// checkBoxEnable
 			// 
 			this.checkBoxEnable.AutoSize = true;
-			this.checkBoxEnable.CheckState = CheckState.Checked;
-			this.checkBoxEnable.Checked = true;
 			this.checkBoxEnable.Location = new Point(12, 23);
 			this.checkBoxEnable.Name = "checkBoxEnable";
 			this.checkBoxEnable.Size = new Size(54, 17);
@@ -1973,6 +1971,7 @@ namespace ValvoVio
 			this.panelSTD1.Controls.Add(this.radioButton43);
 			this.panelSTD1.Controls.Add(this.radioButton54);
 			this.panelSTD1.Controls.Add(this.radioButton169);
+			this.panelSTD1.Enabled = false;
 			this.panelSTD1.Location = new Point(90, 20);
 			this.panelSTD1.Name = "panelSTD1";
 			this.panelSTD1.Size = new Size(420, 24);
@@ -2051,8 +2050,6 @@ namespace ValvoVio
 			// checkBoxEnable1
 			// 
 			this.checkBoxEnable1.AutoSize = true;
-			this.checkBoxEnable1.CheckState = CheckState.Checked;
-			this.checkBoxEnable1.Checked = true;
 			this.checkBoxEnable1.Location = new Point(12, 53);
 			this.checkBoxEnable1.Name = "checkBoxEnable1";
 			this.checkBoxEnable1.Size = new Size(54, 17);
@@ -2069,6 +2066,7 @@ namespace ValvoVio
 			this.panelSTD2.Controls.Add(this.radioButton431);
 			this.panelSTD2.Controls.Add(this.radioButton541);
 			this.panelSTD2.Controls.Add(this.radioButton1691);
+			this.panelSTD2.Enabled = false;
 			this.panelSTD2.Location = new Point(90, 50);
 			this.panelSTD2.Name = "panelSTD2";
 			this.panelSTD2.Size = new Size(420, 24);
@@ -2147,8 +2145,6 @@ namespace ValvoVio
 			// checkBoxEnable2
 			// 
 			this.checkBoxEnable2.AutoSize = true;
-			this.checkBoxEnable2.CheckState = CheckState.Checked;
-			this.checkBoxEnable2.Checked = true;
 			this.checkBoxEnable2.Location = new Point(12, 83);
 			this.checkBoxEnable2.Name = "checkBoxEnable2";
 			this.checkBoxEnable2.Size = new Size(54, 17);
@@ -2165,6 +2161,7 @@ namespace ValvoVio
 			this.panelSTD3.Controls.Add(this.radioButton432);
 			this.panelSTD3.Controls.Add(this.radioButton542);
 			this.panelSTD3.Controls.Add(this.radioButton1692);
+			this.panelSTD3.Enabled = false;
 			this.panelSTD3.Location = new Point(90, 80);
 			this.panelSTD3.Name = "panelSTD3";
 			this.panelSTD3.Size = new Size(420, 24);
@@ -2243,8 +2240,6 @@ namespace ValvoVio
 			// checkBoxEnable3
 			// 
 			this.checkBoxEnable3.AutoSize = true;
-			this.checkBoxEnable3.CheckState = CheckState.Checked;
-			this.checkBoxEnable3.Checked = true;
 			this.checkBoxEnable3.Location = new Point(12, 113);
 			this.checkBoxEnable3.Name = "checkBoxEnable3";
 			this.checkBoxEnable3.Size = new Size(54, 17);
@@ -2261,6 +2256,7 @@ namespace ValvoVio
 			this.panelSTD4.Controls.Add(this.radioButton433);
 			this.panelSTD4.Controls.Add(this.radioButton543);
 			this.panelSTD4.Controls.Add(this.radioButton1693);
+			this.panelSTD4.Enabled = false;
 			this.panelSTD4.Location = new Point(90, 110);
 			this.panelSTD4.Name = "panelSTD4";
 			this.panelSTD4.Size = new Size(420, 24);
@@ -2339,8 +2335,6 @@ namespace ValvoVio
 			// checkBoxEnable4
 			// 
 			this.checkBoxEnable4.AutoSize = true;
-			this.checkBoxEnable4.CheckState = CheckState.Checked;
-			this.checkBoxEnable4.Checked = true;
 			this.checkBoxEnable4.Location = new Point(12, 143);
 			this.checkBoxEnable4.Name = "checkBoxEnable4";
 			this.checkBoxEnable4.Size = new Size(54, 17);
@@ -2357,6 +2351,7 @@ namespace ValvoVio
 			this.panelSTD5.Controls.Add(this.radioButton434);
 			this.panelSTD5.Controls.Add(this.radioButton544);
 			this.panelSTD5.Controls.Add(this.radioButton1694);
+			this.panelSTD5.Enabled = false;
 			this.panelSTD5.Location = new Point(90, 140);
 			this.panelSTD5.Name = "panelSTD5";
 			this.panelSTD5.Size = new Size(420, 24);
@@ -2435,8 +2430,6 @@ namespace ValvoVio
 			// checkBoxEnable5
 			// 
 			this.checkBoxEnable5.AutoSize = true;
-			this.checkBoxEnable5.CheckState = CheckState.Checked;
-			this.checkBoxEnable5.Checked = true;
 			this.checkBoxEnable5.Location = new Point(12, 173);
 			this.checkBoxEnable5.Name = "checkBoxEnable5";
 			this.checkBoxEnable5.Size = new Size(54, 17);
@@ -2453,6 +2446,7 @@ namespace ValvoVio
 			this.panelSTD6.Controls.Add(this.radioButton435);
 			this.panelSTD6.Controls.Add(this.radioButton545);
 			this.panelSTD6.Controls.Add(this.radioButton1695);
+			this.panelSTD6.Enabled = false;
 			this.panelSTD6.Location = new Point(90, 170);
 			this.panelSTD6.Name = "panelSTD6";
 			this.panelSTD6.Size = new Size(420, 24);
@@ -2531,8 +2525,6 @@ namespace ValvoVio
 			// checkBoxEnable6
 			// 
 			this.checkBoxEnable6.AutoSize = true;
-			this.checkBoxEnable6.CheckState = CheckState.Checked;
-			this.checkBoxEnable6.Checked = true;
 			this.checkBoxEnable6.Location = new Point(12, 203);
 			this.checkBoxEnable6.Name = "checkBoxEnable6";
 			this.checkBoxEnable6.Size = new Size(54, 17);
@@ -2549,6 +2541,7 @@ namespace ValvoVio
 			this.panelSTD7.Controls.Add(this.radioButton436);
 			this.panelSTD7.Controls.Add(this.radioButton546);
 			this.panelSTD7.Controls.Add(this.radioButton1696);
+			this.panelSTD7.Enabled = false;
 			this.panelSTD7.Location = new Point(90, 200);
 			this.panelSTD7.Name = "panelSTD7";
 			this.panelSTD7.Size = new Size(420, 24);
@@ -2627,8 +2620,6 @@ namespace ValvoVio
 			// checkBoxEnable7
 			// 
 			this.checkBoxEnable7.AutoSize = true;
-			this.checkBoxEnable7.CheckState = CheckState.Checked;
-			this.checkBoxEnable7.Checked = true;
 			this.checkBoxEnable7.Location = new Point(12, 233);
 			this.checkBoxEnable7.Name = "checkBoxEnable7";
 			this.checkBoxEnable7.Size = new Size(54, 17);
@@ -2645,6 +2636,7 @@ namespace ValvoVio
 			this.panelSTD8.Controls.Add(this.radioButton437);
 			this.panelSTD8.Controls.Add(this.radioButton547);
 			this.panelSTD8.Controls.Add(this.radioButton1697);
+			this.panelSTD8.Enabled = false;
 			this.panelSTD8.Location = new Point(90, 230);
 			this.panelSTD8.Name = "panelSTD8";
 			this.panelSTD8.Size = new Size(420, 24);
@@ -2959,6 +2951,7 @@ namespace ValvoVio
 			this.textBoxHSyncWidth.Name = "textBoxHSyncWidth";
 			this.textBoxHSyncWidth.Size = new Size(60, 20);
 			this.textBoxHSyncWidth.TabIndex = 9;
+			this.textBoxHSyncWidth.Text = "0";
 			this.textBoxHSyncWidth.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxHSyncWidth.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -2977,6 +2970,7 @@ namespace ValvoVio
 			this.textBoxHImageSize.Name = "textBoxHImageSize";
 			this.textBoxHImageSize.Size = new Size(60, 20);
 			this.textBoxHImageSize.TabIndex = 11;
+			this.textBoxHImageSize.Text = "0";
 			this.textBoxHImageSize.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxHImageSize.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -2995,6 +2989,7 @@ namespace ValvoVio
 			this.textBoxHBorder.Name = "textBoxHBorder";
 			this.textBoxHBorder.Size = new Size(60, 20);
 			this.textBoxHBorder.TabIndex = 13;
+			this.textBoxHBorder.Text = "0";
 			this.textBoxHBorder.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxHBorder.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -3073,6 +3068,7 @@ namespace ValvoVio
 			this.textBoxVSyncWidth.Name = "textBoxVSyncWidth";
 			this.textBoxVSyncWidth.Size = new Size(60, 20);
 			this.textBoxVSyncWidth.TabIndex = 21;
+			this.textBoxVSyncWidth.Text = "0";
 			this.textBoxVSyncWidth.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxVSyncWidth.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -3091,6 +3087,7 @@ namespace ValvoVio
 			this.textBoxVImageSize.Name = "textBoxVImageSize";
 			this.textBoxVImageSize.Size = new Size(60, 20);
 			this.textBoxVImageSize.TabIndex = 23;
+			this.textBoxVImageSize.Text = "0";
 			this.textBoxVImageSize.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxVImageSize.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -3109,6 +3106,7 @@ namespace ValvoVio
 			this.textBoxVBorder.Name = "textBoxVBorder";
 			this.textBoxVBorder.Size = new Size(60, 20);
 			this.textBoxVBorder.TabIndex = 25;
+			this.textBoxVBorder.Text = "0";
 			this.textBoxVBorder.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxVBorder.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -3484,6 +3482,7 @@ namespace ValvoVio
 			this.textBoxMinVRate.Name = "textBoxMinVRate";
 			this.textBoxMinVRate.Size = new Size(50, 20);
 			this.textBoxMinVRate.TabIndex = 1;
+			this.textBoxMinVRate.Text = "50";
 			this.textBoxMinVRate.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxMinVRate.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -3503,6 +3502,7 @@ namespace ValvoVio
 			this.textBoxMaxVRate.Name = "textBoxMaxVRate";
 			this.textBoxMaxVRate.Size = new Size(50, 20);
 			this.textBoxMaxVRate.TabIndex = 3;
+			this.textBoxMaxVRate.Text = "75";
 			this.textBoxMaxVRate.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxMaxVRate.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -3522,6 +3522,7 @@ namespace ValvoVio
 			this.textBoxMinHRate.Name = "textBoxMinHRate";
 			this.textBoxMinHRate.Size = new Size(50, 20);
 			this.textBoxMinHRate.TabIndex = 5;
+			this.textBoxMinHRate.Text = "30";
 			this.textBoxMinHRate.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxMinHRate.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -3541,6 +3542,7 @@ namespace ValvoVio
 			this.textBoxMaxHRate.Name = "textBoxMaxHRate";
 			this.textBoxMaxHRate.Size = new Size(50, 20);
 			this.textBoxMaxHRate.TabIndex = 7;
+			this.textBoxMaxHRate.Text = "80";
 			this.textBoxMaxHRate.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxMaxHRate.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -3560,6 +3562,7 @@ namespace ValvoVio
 			this.textBoxMaxPxlClk.Name = "textBoxMaxPxlClk";
 			this.textBoxMaxPxlClk.Size = new Size(50, 20);
 			this.textBoxMaxPxlClk.TabIndex = 9;
+			this.textBoxMaxPxlClk.Text = "150";
 			this.textBoxMaxPxlClk.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxMaxPxlClk.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -3754,6 +3757,7 @@ namespace ValvoVio
 			this.textBoxCPIndex1.Name = "textBoxCPIndex1";
 			this.textBoxCPIndex1.Size = new Size(40, 20);
 			this.textBoxCPIndex1.TabIndex = 1;
+			this.textBoxCPIndex1.Text = "1";
 			this.textBoxCPIndex1.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxCPIndex1.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -3864,6 +3868,7 @@ namespace ValvoVio
 			this.textBoxCPIndex2.Name = "textBoxCPIndex2";
 			this.textBoxCPIndex2.Size = new Size(40, 20);
 			this.textBoxCPIndex2.TabIndex = 1;
+			this.textBoxCPIndex2.Text = "2";
 			this.textBoxCPIndex2.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxCPIndex2.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -3983,8 +3988,6 @@ namespace ValvoVio
 			// checkBoxSTD9Enable
 			// 
 			this.checkBoxSTD9Enable.AutoSize = true;
-			this.checkBoxSTD9Enable.CheckState = CheckState.Checked;
-			this.checkBoxSTD9Enable.Checked = true;
 			this.checkBoxSTD9Enable.Location = new Point(12, 8);
 			this.checkBoxSTD9Enable.Name = "checkBoxSTD9Enable";
 			this.checkBoxSTD9Enable.Size = new Size(54, 17);
@@ -4001,6 +4004,7 @@ namespace ValvoVio
 			this.panelSTD9.Controls.Add(this.radioButton439);
 			this.panelSTD9.Controls.Add(this.radioButton549);
 			this.panelSTD9.Controls.Add(this.radioButton1699);
+			this.panelSTD9.Enabled = false;
 			this.panelSTD9.Location = new Point(90, 5);
 			this.panelSTD9.Name = "panelSTD9";
 			this.panelSTD9.Size = new Size(420, 24);
@@ -4079,8 +4083,6 @@ namespace ValvoVio
 			// checkBoxSTDEnable10
 			// 
 			this.checkBoxSTDEnable10.AutoSize = true;
-			this.checkBoxSTDEnable10.CheckState = CheckState.Checked;
-			this.checkBoxSTDEnable10.Checked = true;
 			this.checkBoxSTDEnable10.Location = new Point(12, 38);
 			this.checkBoxSTDEnable10.Name = "checkBoxSTDEnable10";
 			this.checkBoxSTDEnable10.Size = new Size(60, 17);
@@ -4097,6 +4099,7 @@ namespace ValvoVio
 			this.panelSTD10.Controls.Add(this.radioButton4310);
 			this.panelSTD10.Controls.Add(this.radioButton5410);
 			this.panelSTD10.Controls.Add(this.radioButton16910);
+			this.panelSTD10.Enabled = false;
 			this.panelSTD10.Location = new Point(90, 35);
 			this.panelSTD10.Name = "panelSTD10";
 			this.panelSTD10.Size = new Size(420, 24);
@@ -4175,8 +4178,6 @@ namespace ValvoVio
 			// checkBoxSTDEnable11
 			// 
 			this.checkBoxSTDEnable11.AutoSize = true;
-			this.checkBoxSTDEnable11.CheckState = CheckState.Checked;
-			this.checkBoxSTDEnable11.Checked = true;
 			this.checkBoxSTDEnable11.Location = new Point(12, 68);
 			this.checkBoxSTDEnable11.Name = "checkBoxSTDEnable11";
 			this.checkBoxSTDEnable11.Size = new Size(60, 17);
@@ -4193,6 +4194,7 @@ namespace ValvoVio
 			this.panelSTD11.Controls.Add(this.radioButton4311);
 			this.panelSTD11.Controls.Add(this.radioButton5411);
 			this.panelSTD11.Controls.Add(this.radioButton16911);
+			this.panelSTD11.Enabled = false;
 			this.panelSTD11.Location = new Point(90, 65);
 			this.panelSTD11.Name = "panelSTD11";
 			this.panelSTD11.Size = new Size(420, 24);
@@ -4285,8 +4287,6 @@ namespace ValvoVio
 			// checkBoxSTD12Enable
 			// 
 			this.checkBoxSTD12Enable.AutoSize = true;
-			this.checkBoxSTD12Enable.CheckState = CheckState.Checked;
-			this.checkBoxSTD12Enable.Checked = true;
 			this.checkBoxSTD12Enable.Location = new Point(12, 8);
 			this.checkBoxSTD12Enable.Name = "checkBoxSTD12Enable";
 			this.checkBoxSTD12Enable.Size = new Size(60, 17);
@@ -4303,6 +4303,7 @@ namespace ValvoVio
 			this.panelSTD12.Controls.Add(this.radioButton4312);
 			this.panelSTD12.Controls.Add(this.radioButton5412);
 			this.panelSTD12.Controls.Add(this.radioButton16912);
+			this.panelSTD12.Enabled = false;
 			this.panelSTD12.Location = new Point(90, 5);
 			this.panelSTD12.Name = "panelSTD12";
 			this.panelSTD12.Size = new Size(420, 24);
@@ -4381,8 +4382,6 @@ namespace ValvoVio
 			// checkBoxSTD13Enable
 			// 
 			this.checkBoxSTD13Enable.AutoSize = true;
-			this.checkBoxSTD13Enable.CheckState = CheckState.Checked;
-			this.checkBoxSTD13Enable.Checked = true;
 			this.checkBoxSTD13Enable.Location = new Point(12, 38);
 			this.checkBoxSTD13Enable.Name = "checkBoxSTD13Enable";
 			this.checkBoxSTD13Enable.Size = new Size(60, 17);
@@ -4399,6 +4398,7 @@ namespace ValvoVio
 			this.panelSTD13.Controls.Add(this.radioButton4313);
 			this.panelSTD13.Controls.Add(this.radioButton5413);
 			this.panelSTD13.Controls.Add(this.radioButton16913);
+			this.panelSTD13.Enabled = false;
 			this.panelSTD13.Location = new Point(90, 35);
 			this.panelSTD13.Name = "panelSTD13";
 			this.panelSTD13.Size = new Size(420, 24);
@@ -4477,8 +4477,6 @@ namespace ValvoVio
 			// checkBoxSTD14Enable
 			// 
 			this.checkBoxSTD14Enable.AutoSize = true;
-			this.checkBoxSTD14Enable.CheckState = CheckState.Checked;
-			this.checkBoxSTD14Enable.Checked = true;
 			this.checkBoxSTD14Enable.Location = new Point(12, 68);
 			this.checkBoxSTD14Enable.Name = "checkBoxSTD14Enable";
 			this.checkBoxSTD14Enable.Size = new Size(60, 17);
@@ -4495,6 +4493,7 @@ namespace ValvoVio
 			this.panelSTD14.Controls.Add(this.radioButton4314);
 			this.panelSTD14.Controls.Add(this.radioButton5414);
 			this.panelSTD14.Controls.Add(this.radioButton16914);
+			this.panelSTD14.Enabled = false;
 			this.panelSTD14.Location = new Point(90, 65);
 			this.panelSTD14.Name = "panelSTD14";
 			this.panelSTD14.Size = new Size(420, 24);
@@ -4608,6 +4607,7 @@ namespace ValvoVio
 			this.textBoxDCMRedA3.Name = "textBoxDCMRedA3";
 			this.textBoxDCMRedA3.Size = new Size(60, 20);
 			this.textBoxDCMRedA3.TabIndex = 1;
+			this.textBoxDCMRedA3.Text = "0";
 			this.textBoxDCMRedA3.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxDCMRedA3.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -4627,6 +4627,7 @@ namespace ValvoVio
 			this.textBoxDCMRedA2.Name = "textBoxDCMRedA2";
 			this.textBoxDCMRedA2.Size = new Size(60, 20);
 			this.textBoxDCMRedA2.TabIndex = 3;
+			this.textBoxDCMRedA2.Text = "0";
 			this.textBoxDCMRedA2.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxDCMRedA2.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -4646,6 +4647,7 @@ namespace ValvoVio
 			this.textBoxDCMGreenA3.Name = "textBoxDCMGreenA3";
 			this.textBoxDCMGreenA3.Size = new Size(60, 20);
 			this.textBoxDCMGreenA3.TabIndex = 5;
+			this.textBoxDCMGreenA3.Text = "0";
 			this.textBoxDCMGreenA3.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxDCMGreenA3.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -4665,6 +4667,7 @@ namespace ValvoVio
 			this.textBoxDCMGreenA2.Name = "textBoxDCMGreenA2";
 			this.textBoxDCMGreenA2.Size = new Size(60, 20);
 			this.textBoxDCMGreenA2.TabIndex = 7;
+			this.textBoxDCMGreenA2.Text = "0";
 			this.textBoxDCMGreenA2.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxDCMGreenA2.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -4684,6 +4687,7 @@ namespace ValvoVio
 			this.textBoxDCMBlueA3.Name = "textBoxDCMBlueA3";
 			this.textBoxDCMBlueA3.Size = new Size(60, 20);
 			this.textBoxDCMBlueA3.TabIndex = 9;
+			this.textBoxDCMBlueA3.Text = "0";
 			this.textBoxDCMBlueA3.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxDCMBlueA3.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -4703,6 +4707,7 @@ namespace ValvoVio
 			this.textBoxDCMBlueA2.Name = "textBoxDCMBlueA2";
 			this.textBoxDCMBlueA2.Size = new Size(60, 20);
 			this.textBoxDCMBlueA2.TabIndex = 11;
+			this.textBoxDCMBlueA2.Text = "0";
 			this.textBoxDCMBlueA2.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxDCMBlueA2.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -4807,6 +4812,7 @@ namespace ValvoVio
 			this.textBoxCVTLines.Name = "textBoxCVTLines";
 			this.textBoxCVTLines.Size = new Size(60, 20);
 			this.textBoxCVTLines.TabIndex = 1;
+			this.textBoxCVTLines.Text = "0";
 			this.textBoxCVTLines.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxCVTLines.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -4960,6 +4966,7 @@ namespace ValvoVio
 			this.textBoxCVTLines1.Name = "textBoxCVTLines1";
 			this.textBoxCVTLines1.Size = new Size(60, 20);
 			this.textBoxCVTLines1.TabIndex = 1;
+			this.textBoxCVTLines1.Text = "0";
 			this.textBoxCVTLines1.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxCVTLines1.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -5113,6 +5120,7 @@ namespace ValvoVio
 			this.textBoxCVTLines2.Name = "textBoxCVTLines2";
 			this.textBoxCVTLines2.Size = new Size(60, 20);
 			this.textBoxCVTLines2.TabIndex = 1;
+			this.textBoxCVTLines2.Text = "0";
 			this.textBoxCVTLines2.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxCVTLines2.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
@@ -5266,6 +5274,7 @@ namespace ValvoVio
 			this.textBoxCVTLines3.Name = "textBoxCVTLines3";
 			this.textBoxCVTLines3.Size = new Size(60, 20);
 			this.textBoxCVTLines3.TabIndex = 1;
+			this.textBoxCVTLines3.Text = "0";
 			this.textBoxCVTLines3.KeyPress += new KeyPressEventHandler(this.digit_control_KeyPress);
 			this.textBoxCVTLines3.Validated += new System.EventHandler(this.Descriptor_Validated);
 			// 
