@@ -74,4 +74,36 @@ internal partial class VideoMasterDll
 	public VHD_GetBoardProperty pVHD_GetBoardProperty_Proc;
 	public VHD_GetBoardModel pVHD_GetBoardModel_Proc;
 	public VHD_GetBoardCapability pVHD_GetBoardCapability_Proc;
+
+	/// <summary>
+	/// Takes the board library and resolves its entry points; true when IsLoaded. The library is
+	/// released by Dispose.
+	/// </summary>
+	public unsafe bool Load(string LibraryName_s)
+	{
+		HInstance_H = Module1.LoadLibrary(LibraryName_s);
+		if (HInstance_H == null)
+		{
+			return false;
+		}
+		pVHD_GetApiInfo_Proc = Resolve<VHD_GetApiInfo>("VHD_GetApiInfo");
+		pVHD_OpenBoardHandle_Proc = Resolve<VHD_OpenBoardHandle>("VHD_OpenBoardHandle");
+		pVHD_OpenStreamHandle_Proc = Resolve<VHD_OpenStreamHandle>("VHD_OpenStreamHandle");
+		pVHD_SetStreamProperty_Proc = Resolve<VHD_SetStreamProperty>("VHD_SetStreamProperty");
+		pVHD_LoadEEDID_Proc = Resolve<VHD_LoadEEDID>("VHD_LoadEEDID");
+		pVHD_CloseStreamHandle_Proc = Resolve<VHD_CloseHandle>("VHD_CloseStreamHandle");
+		pVHD_CloseBoardHandle_Proc = Resolve<VHD_CloseHandle>("VHD_CloseBoardHandle");
+		pVHD_ReadEEDIDEx_Proc = Resolve<VHD_ReadEEDIDEx>("VHD_ReadEEDIDEx");
+		pVHD_ReadEEDID_Proc = Resolve<VHD_ReadEEDID>("VHD_ReadEEDID");
+		pVHD_GetBoardProperty_Proc = Resolve<VHD_GetBoardProperty>("VHD_GetBoardProperty");
+		pVHD_GetBoardModel_Proc = Resolve<VHD_GetBoardModel>("VHD_GetBoardModel");
+		pVHD_GetBoardCapability_Proc = Resolve<VHD_GetBoardCapability>("VHD_GetBoardCapability");
+		return IsLoaded();
+	}
+
+	private unsafe T Resolve<T>(string ProcName_s) where T : class
+	{
+		IntPtr Proc_p = Module1.GetProcAddress(HInstance_H, ProcName_s);
+		return Proc_p == IntPtr.Zero ? null : (T)(object)Marshal.GetDelegateForFunctionPointer(Proc_p, typeof(T));
+	}
 }

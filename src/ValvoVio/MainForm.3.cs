@@ -527,6 +527,121 @@ namespace ValvoVio
         }
         #endregion
 
+        #region VideoMaster board
+        private static string mVideoMasterLibrary_s = "VideoMasterHD.dll";
+
+        /// <summary>
+        /// Reads the E-EDID of the monitor on a DV TX channel and loads it as Open does.
+        /// </summary>
+        private unsafe void readEEDIDFromBoardToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            byte[] Table_B = new byte[512];
+            if (RunOnBoardChannel(false, "Read E-EDID from Board", (Dll_O, Stream_p) =>
+            {
+                fixed (byte* pTable_B = Table_B)
+                {
+                    uint Size_UL = (uint)Table_B.Length;
+                    return Dll_O.pVHD_ReadEEDIDEx_Proc != null ? Dll_O.pVHD_ReadEEDIDEx_Proc(Stream_p, pTable_B, &Size_UL) : Dll_O.pVHD_ReadEEDID_Proc(Stream_p, pTable_B, Size_UL);
+                }
+            }))
+            {
+                Array.Resize(ref Table_B, 128 * (1 + Table_B[126]));
+                if (OpenTable(Table_B))
+                {
+                    mFileName_s = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Loads the current table into a DV RX channel.
+        /// </summary>
+        private unsafe void loadEEDIDToBoardToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            RunOnBoardChannel(true, "Load E-EDID to Board", (Dll_O, Stream_p) => Dll_O.pVHD_LoadEEDID_Proc(Stream_p, mpTable, mTableSize_UL));
+        }
+
+        private unsafe delegate uint StreamJob(VideoMasterDll Dll_O, void* Stream_p);
+
+        /// <summary>
+        /// Loads the board library, lets the user choose a DV channel (RX or TX) of a board, opens
+        /// its stream for Job_O and closes it. A missing library, no DV channel or an API error
+        /// gives a message. Returns true when the job ran without error.
+        /// </summary>
+        private unsafe bool RunOnBoardChannel(bool Rx_b, string Title_s, StreamJob Job_O)
+        {
+            using (VideoMasterDll Dll_O = new VideoMasterDll())
+            {
+                try
+                {
+                    if (!Dll_O.Load(mVideoMasterLibrary_s))
+                    {
+                        MessageBox.Show(mVideoMasterLibrary_s + " could not be loaded", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return false;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(mVideoMasterLibrary_s + " could not be loaded: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+                uint ApiVersion_UL, Boards_UL;
+                Dll_O.pVHD_GetApiInfo_Proc(&ApiVersion_UL, &Boards_UL);
+                System.Collections.Generic.List<uint[]> Channels_O = new System.Collections.Generic.List<uint[]>();
+                System.Collections.Generic.List<string> Names_O = new System.Collections.Generic.List<string>();
+                for (uint Board_UL = 0; Board_UL < Boards_UL; Board_UL++)
+                {
+                    void* Board_p;
+                    if (Dll_O.pVHD_OpenBoardHandle_Proc(Board_UL, &Board_p, null, 0) != 0)
+                    {
+                        continue;
+                    }
+                    for (int i = 0; i < 8; i++)
+                    {
+                        uint Type_UL;
+                        if (Dll_O.pVHD_GetBoardProperty_Proc(Board_p, Rx_b ? Dll_O.GetCoreBPRXxType(i) : Dll_O.GetCoreBPTXxType(i), &Type_UL) == 0 && VideoMasterDll.IsDvChannelType(Type_UL))
+                        {
+                            uint Stream_UL = Rx_b ? Dll_O.GetStreamRXxType(i) : Dll_O.GetStreamTXxType(i);
+                            Channels_O.Add(new uint[] { Board_UL, Stream_UL });
+                            Names_O.Add("Board " + Board_UL + " - " + (Rx_b ? "RX " : "TX ") + Dll_O.GetStreamIndex((_VHD_STREAMTYPE)Stream_UL));
+                        }
+                    }
+                    Dll_O.pVHD_CloseBoardHandle_Proc(Board_p);
+                }
+                if (Channels_O.Count == 0)
+                {
+                    MessageBox.Show("No board with a DV " + (Rx_b ? "RX" : "TX") + " channel was found", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+                VideoMasterChannel Dialog_O = new VideoMasterChannel(Title_s, Names_O.ToArray());
+                if (Dialog_O.ShowDialog(this) != DialogResult.OK)
+                {
+                    return false;
+                }
+                uint[] Channel_UL = Channels_O[Dialog_O.listBoxChannel.SelectedIndex];
+                void* pBoard, pStream;
+                int SetupLock_i = 0;
+                uint Error_UL = Dll_O.pVHD_OpenBoardHandle_Proc(Channel_UL[0], &pBoard, null, 0);
+                if (Error_UL == 0)
+                {
+                    Error_UL = Dll_O.pVHD_OpenStreamHandle_Proc(pBoard, Channel_UL[1], 0, &SetupLock_i, &pStream, null);
+                    if (Error_UL == 0)
+                    {
+                        Error_UL = Job_O(Dll_O, pStream);
+                        Dll_O.pVHD_CloseStreamHandle_Proc(pStream);
+                    }
+                    Dll_O.pVHD_CloseBoardHandle_Proc(pBoard);
+                }
+                if (Error_UL != 0)
+                {
+                    MessageBox.Show("VideoMaster error " + Error_UL, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+                return true;
+            }
+        }
+        #endregion
+
         #region Base block edits
         /// <summary>
         /// The end of every edit: a Set's error code leaves the table as it was, shows it again in

@@ -722,11 +722,13 @@ namespace ValvoVio
 			// 
 			this.readEEDIDFromBoardToolStripMenuItem.Name = "readEEDIDFromBoardToolStripMenuItem";
 			this.readEEDIDFromBoardToolStripMenuItem.Text = "&Read E-EDID from Board...";
+			this.readEEDIDFromBoardToolStripMenuItem.Click += new System.EventHandler(this.readEEDIDFromBoardToolStripMenuItem_Click);
 			// 
 			// loadEEDIDToBoardToolStripMenuItem
 			// 
 			this.loadEEDIDToBoardToolStripMenuItem.Name = "loadEEDIDToBoardToolStripMenuItem";
 			this.loadEEDIDToBoardToolStripMenuItem.Text = "&Load E-EDID to Board...";
+			this.loadEEDIDToBoardToolStripMenuItem.Click += new System.EventHandler(this.loadEEDIDToBoardToolStripMenuItem_Click);
 			// 
 			// helpToolStripMenuItem
 			// 
