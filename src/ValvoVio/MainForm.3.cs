@@ -130,7 +130,56 @@ namespace ValvoVio
             UpdateOriginalHexaViewer();
             UpdateHexaViewer(mTableSize_UL);
             PrintEDID();
+            RefreshCEAPages();
             mModif = false;
+        }
+
+        /// <summary>
+        /// One tab page per CTA extension block (tag 02) of the table, rebuilt on each load;
+        /// blocks of other tags are kept as they are.
+        /// </summary>
+        private unsafe void RefreshCEAPages()
+        {
+            for (int i = tabControlMain.TabPages.Count - 1; i >= 0; i--)
+            {
+                if (tabControlMain.TabPages[i].Name.StartsWith("tabPageCEA"))
+                {
+                    TabPage Old_O = tabControlMain.TabPages[i];
+                    tabControlMain.TabPages.RemoveAt(i);
+                    Old_O.Dispose();
+                }
+            }
+            for (int i = 1; i < mTableSize_UL / 128; i++)
+            {
+                if (mpTable[128 * i] == CTAExtension.CTABlock.Tag_B)
+                {
+                    TabPage TabPage_O = new TabPage("CTA Extension " + i);
+                    TabPage_O.Name = "tabPageCEA" + i;
+                    CEAExtension CEAExtension_O = new CEAExtension(this, i, toolTipHexa);
+                    TabPage_O.Controls.Add(CEAExtension_O);
+                    tabControlMain.TabPages.Add(TabPage_O);
+                    CEAExtension_O.RefreshControlsValue();
+                }
+            }
+        }
+
+        /// <summary>
+        /// A copy of extension block Index_i (1 for the block after the base block).
+        /// </summary>
+        public unsafe byte[] GetExtension(int Index_i)
+        {
+            byte[] Block_B = new byte[128];
+            Marshal.Copy((IntPtr)(mpTable + 128 * Index_i), Block_B, 0, 128);
+            return Block_B;
+        }
+
+        /// <summary>
+        /// Writes extension block Index_i, then shows it in the modified grid.
+        /// </summary>
+        public unsafe void SetExtension(int Index_i, byte[] Block_B)
+        {
+            Marshal.Copy(Block_B, 0, (IntPtr)(mpTable + 128 * Index_i), 128);
+            UpdateHexaViewer(mTableSize_UL);
         }
 
         /// <summary>

@@ -1,0 +1,101 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ValvoVio.Tests
+{
+    /// <summary>
+    /// The CTA extension page of a table with one extension block: its data block tabs, adding
+    /// and removing data blocks and DTDs, and a block that no longer fits.
+    /// </summary>
+    public class CTAExtensionTests
+    {
+        /// <summary>
+        /// A 1.4 base block and a revision 3 extension: video (VIC 16), audio (LPCM), one DTD.
+        /// </summary>
+        private static byte[] MakeCTATable()
+        {
+            byte[] Table_B = FormDriver.MakeTable(4, 1);
+            byte[] Extension_B = { 0x02, 0x03, 0x0C, 0xF1, 0x41, 0x90, 0x23, 0x09, 0x07, 0x07,
+                0, 0, 0x01, 0x1D, 0x00, 0x72, 0x51, 0xD0, 0x1E, 0x20, 0x6E, 0x28, 0x55, 0x00, 0xC4, 0x8E, 0x21, 0x00, 0x00, 0x1E };
+            Extension_B.CopyTo(Table_B, 128);
+            Table_B[130] = 10;
+            Array.Copy(Extension_B, 12, Table_B, 138, 18);
+            Array.Clear(Table_B, 156, 2);
+            Table_B[255] = (byte)(256 - Table_B.Skip(128).Take(127).Sum(b => b) % 256);
+            return Table_B;
+        }
+
+        private static CEAExtension OpenCTA(FormDriver Driver_O)
+        {
+            Driver_O.Call("OpenEDID", FormDriver.TempFile(MakeCTATable()));
+            TabPage Page_O = Driver_O.Get<TabControl>("tabControlMain").TabPages["tabPageCEA1"];
+            Driver_O.Get<TabControl>("tabControlMain").SelectedTab = Page_O;
+            Application.DoEvents();
+            return (CEAExtension)Page_O.Controls[0];
+        }
+
+        private static TabControl Tabs(CEAExtension CEA_O)
+        {
+            return FormDriver.Field<TabControl>(CEA_O, "tabControlCEA");
+        }
+
+        [Fact]
+        public void Open_ShowsOnePagePerExtension_AndOneTabPerDataBlock()
+        {
+            using (FormDriver Driver_O = new FormDriver())
+            {
+                CEAExtension CEA_O = OpenCTA(Driver_O);
+                Assert.Equal(new[] { "VideoDataTabPage0", "AudioTabPage1" }, Tabs(CEA_O).TabPages.Cast<TabPage>().Select(p => p.Name));
+                Assert.True(FormDriver.Field<RadioButton>(CEA_O, "radioButtonCEAV3").Checked);
+                Assert.True(FormDriver.Field<GroupBox>(CEA_O, "groupBoxCEADataBlock").Enabled);
+                Assert.Equal(1m, FormDriver.Field<NumericUpDown>(CEA_O, "numericUpDownNumberNative").Value);
+                Assert.True(FormDriver.Field<Button>(CEA_O, "buttonRemoveDTDesc").Enabled);
+                Driver_O.Call("NewEDID", (byte)4);
+                Assert.Null(Driver_O.Get<TabControl>("tabControlMain").TabPages["tabPageCEA1"]);
+            }
+        }
+
+        [Fact]
+        public void AddingAndClosingADataBlock_RewritesTheCollectionAndMovesTheDTDs()
+        {
+            using (FormDriver Driver_O = new FormDriver())
+            {
+                CEAExtension CEA_O = OpenCTA(Driver_O);
+                FormDriver.Field<ListBox>(CEA_O, "listBoxDataBlock").SelectedIndex = 2;
+                FormDriver.Call(CEA_O, "buttonAddDataBlock_Click", null, EventArgs.Empty);
+                byte[] Table_B = Driver_O.Table();
+                Assert.Equal(14, Table_B[130]);
+                Assert.Equal(new byte[] { 0x83, 0x01, 0x00, 0x00, 0x01, 0x1D }, Table_B.Skip(138).Take(6));
+                Assert.Equal(0, Table_B.Skip(128).Sum(b => b) % 256);
+                Assert.Equal("SpeakerAllocTabPage2", Tabs(CEA_O).TabPages[2].Name);
+
+                System.Drawing.Rectangle Tab_O = Tabs(CEA_O).GetTabRect(0);
+                FormDriver.Call(CEA_O, "tabControlCEA_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, Tab_O.Right - 5, Tab_O.Top + 5, 0));
+                Table_B = Driver_O.Table();
+                Assert.Equal(12, Table_B[130]);
+                Assert.Equal(0x23, Table_B[132]);
+                Assert.Equal(new[] { "AudioTabPage0", "SpeakerAllocTabPage1" }, Tabs(CEA_O).TabPages.Cast<TabPage>().Select(p => p.Name));
+            }
+        }
+
+        [Fact]
+        public void DTDs_AreAddedUntilTheBlockIsFull_ThenRefused_AndRemovedFromTheEnd()
+        {
+            using (FormDriver Driver_O = new FormDriver())
+            {
+                CEAExtension CEA_O = OpenCTA(Driver_O);
+                for (int i = 0; i < 6; i++)
+                    FormDriver.Call(CEA_O, "buttonAddDTDesc_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "Error" }, Driver_O.Messages);
+                byte[] Table_B = Driver_O.Table();
+                Assert.Equal(0x01, Table_B[138 + 18 * 5]);
+                Assert.Equal(0, Table_B.Skip(128).Sum(b => b) % 256);
+                FormDriver.Call(CEA_O, "buttonRemoveDTDesc_Click", null, EventArgs.Empty);
+                Assert.Equal(0, Driver_O.Table()[138 + 18 * 5]);
+                Assert.Equal("Descriptors: 5", FormDriver.Field<Label>(CEA_O, "labelDT").Text);
+            }
+        }
+    }
+}
