@@ -94,19 +94,29 @@ namespace ValvoVio
             switch (Kind_i)
             {
                 case 0:
-                    Editor_O = new CEAVideo(mCEAExtensionIdx_i, BlockIdx_i, mMainForm_O, mtoolTipHexa, this);
+                    CEAVideo CEAVideo_O = new CEAVideo(mCEAExtensionIdx_i, BlockIdx_i, mMainForm_O, mtoolTipHexa, this);
+                    CEAVideo_O.RefreshControlsValues();
+                    Editor_O = CEAVideo_O;
                     break;
                 case 1:
-                    Editor_O = new CEAAudio(mCEAExtensionIdx_i, BlockIdx_i, mMainForm_O, mtoolTipHexa, this);
+                    CEAAudio CEAAudio_O = new CEAAudio(mCEAExtensionIdx_i, BlockIdx_i, mMainForm_O, mtoolTipHexa, this);
+                    CEAAudio_O.RefreshControlsValues();
+                    Editor_O = CEAAudio_O;
                     break;
                 case 10:
-                    Editor_O = new CEAColorimetry(mCEAExtensionIdx_i, BlockIdx_i, mMainForm_O, mtoolTipHexa, this);
+                    CEAColorimetry CEAColorimetry_O = new CEAColorimetry(mCEAExtensionIdx_i, BlockIdx_i, mMainForm_O, mtoolTipHexa, this);
+                    CEAColorimetry_O.RefreshControlsValues();
+                    Editor_O = CEAColorimetry_O;
                     break;
                 case 11:
-                    Editor_O = new CEAVideoFormatPref(mCEAExtensionIdx_i, BlockIdx_i, mMainForm_O, mtoolTipHexa, this);
+                    CEAVideoFormatPref CEAVideoFormatPref_O = new CEAVideoFormatPref(mCEAExtensionIdx_i, BlockIdx_i, mMainForm_O, mtoolTipHexa, this);
+                    CEAVideoFormatPref_O.RefreshControlsValues();
+                    Editor_O = CEAVideoFormatPref_O;
                     break;
                 case 12:
-                    Editor_O = new CEAYcbYcr420(mCEAExtensionIdx_i, BlockIdx_i, mMainForm_O, mtoolTipHexa, this);
+                    CEAYcbYcr420 CEAYcbYcr420_O = new CEAYcbYcr420(mCEAExtensionIdx_i, BlockIdx_i, mMainForm_O, mtoolTipHexa, this);
+                    CEAYcbYcr420_O.RefreshControlsValues();
+                    Editor_O = CEAYcbYcr420_O;
                     break;
             }
             if (Editor_O != null)
@@ -174,6 +184,30 @@ namespace ValvoVio
                     return;
                 }
             }
+        }
+
+        /// <summary>
+        /// The bytes of data block BlockIdx_i, header byte included, for its editor.
+        /// </summary>
+        public byte[] GetDataBlock(int BlockIdx_i)
+        {
+            return (byte[])mDataBlocks_O[BlockIdx_i].Clone();
+        }
+
+        /// <summary>
+        /// An editor's new bytes of data block BlockIdx_i; refused (false, the block as it was)
+        /// when the extension cannot hold them.
+        /// </summary>
+        public bool SetDataBlock(int BlockIdx_i, byte[] DataBlock_B)
+        {
+            byte[] Old_B = mDataBlocks_O[BlockIdx_i];
+            mDataBlocks_O[BlockIdx_i] = DataBlock_B;
+            if (!RefreshEDIDStructure())
+            {
+                mDataBlocks_O[BlockIdx_i] = Old_B;
+                return false;
+            }
+            return true;
         }
 
         /// <summary>

@@ -81,6 +81,27 @@ namespace ValvoVio.Tests
         }
 
         [Fact]
+        public void VideoEditor_ReadsItsDescriptors_WritesAnEdit_AndAddsAndRemovesOne()
+        {
+            using (FormDriver Driver_O = new FormDriver())
+            {
+                CEAExtension CEA_O = OpenCTA(Driver_O);
+                CEAVideo Video_O = (CEAVideo)Tabs(CEA_O).TabPages[0].Controls[0];
+                Assert.Equal("16", FormDriver.Field<TextBox>(Video_O, "textBoxVideoIDCode1").Text);
+                Assert.True(FormDriver.Field<CheckBox>(Video_O, "checkBoxCEANative1").Checked);
+                Assert.False(FormDriver.Field<GroupBox>(Video_O, "groupBoxCEAShortVideoDescriptor2").Enabled);
+                FormDriver.Field<TextBox>(Video_O, "textBoxVideoIDCode1").Text = "4";
+                Assert.Equal(new byte[] { 0x41, 0x84 }, Driver_O.Table().Skip(132).Take(2));
+                FormDriver.Call(Video_O, "buttonAddDesc_Click", null, EventArgs.Empty);
+                Assert.Equal(new byte[] { 0x42, 0x84, 0x01, 0x23 }, Driver_O.Table().Skip(132).Take(4));
+                Assert.True(FormDriver.Field<GroupBox>(Video_O, "groupBoxCEAShortVideoDescriptor2").Enabled);
+                Assert.Equal(0, Driver_O.Table().Skip(128).Sum(b => b) % 256);
+                FormDriver.Call(Video_O, "buttonremoveDesc_Click", null, EventArgs.Empty);
+                Assert.Equal(new byte[] { 0x41, 0x84, 0x23 }, Driver_O.Table().Skip(132).Take(3));
+            }
+        }
+
+        [Fact]
         public void DTDs_AreAddedUntilTheBlockIsFull_ThenRefused_AndRemovedFromTheEnd()
         {
             using (FormDriver Driver_O = new FormDriver())
