@@ -102,6 +102,27 @@ namespace ValvoVio.Tests
         }
 
         [Fact]
+        public void ColorimetryAndYCbCr420Editors_WriteTheirBlocks()
+        {
+            using (FormDriver Driver_O = new FormDriver())
+            {
+                CEAExtension CEA_O = OpenCTA(Driver_O);
+                FormDriver.Field<ListBox>(CEA_O, "listBoxDataBlock").SelectedIndex = 10;
+                FormDriver.Call(CEA_O, "buttonAddDataBlock_Click", null, EventArgs.Empty);
+                FormDriver.Field<ListBox>(CEA_O, "listBoxDataBlock").SelectedIndex = 12;
+                FormDriver.Call(CEA_O, "buttonAddDataBlock_Click", null, EventArgs.Empty);
+                CEAColorimetry Colorimetry_O = (CEAColorimetry)Tabs(CEA_O).TabPages[2].Controls[0];
+                FormDriver.Field<CheckBox>(Colorimetry_O, "checkBoxBT2020RGB").Checked = true;
+                FormDriver.Field<CheckBox>(Colorimetry_O, "checkBoxMD0").Checked = true;
+                CEAYcbYcr420 Y420_O = (CEAYcbYcr420)Tabs(CEA_O).TabPages[3].Controls[0];
+                Assert.Equal("16", FormDriver.Field<TextBox>(Y420_O, "textBox420VideoIDCode1").Text);
+                FormDriver.Field<TextBox>(Y420_O, "textBox420VideoIDCode1").Text = "97";
+                Assert.Equal(new byte[] { 0xE3, 0x05, 0x80, 0x01, 0xE2, 0x0E, 0x61 }, Driver_O.Table().Skip(138).Take(7));
+                Assert.Equal(0, Driver_O.Table().Skip(128).Sum(b => b) % 256);
+            }
+        }
+
+        [Fact]
         public void DTDs_AreAddedUntilTheBlockIsFull_ThenRefused_AndRemovedFromTheEnd()
         {
             using (FormDriver Driver_O = new FormDriver())
