@@ -215,6 +215,7 @@ namespace ValvoVio
             this.mMainForm_O = MainForm_O;
             this.mBlockIdx_i = BlockIdx_i;
             this.mEvenDisabled_b = false;
+            this.mCEAExtension_O = CEAExtension_O;
 
             InitializeComponent();
 

@@ -123,6 +123,34 @@ namespace ValvoVio.Tests
         }
 
         [Fact]
+        public void AudioAndVideoFormatPreferenceEditors_WriteTheirBlocks()
+        {
+            using (FormDriver Driver_O = new FormDriver())
+            {
+                CEAExtension CEA_O = OpenCTA(Driver_O);
+                CEAAudio Audio_O = (CEAAudio)Tabs(CEA_O).TabPages[1].Controls[0];
+                Assert.Equal(0, FormDriver.Field<ComboBox>(Audio_O, "comboBoxAudioFormat").SelectedIndex);
+                Assert.Equal(2m, FormDriver.Field<NumericUpDown>(Audio_O, "numericUpDownCEAMaxNbrChanel").Value);
+                FormDriver.Field<CheckBox>(Audio_O, "checkBoxCEA192kHz").Checked = true;
+                Assert.Equal(new byte[] { 0x23, 0x09, 0x47, 0x07 }, Driver_O.Table().Skip(134).Take(4));
+                FormDriver.Field<NumericUpDown>(Audio_O, "numericUpDownMaxBitRate").Value = 640;
+                FormDriver.Field<ComboBox>(Audio_O, "comboBoxAudioFormat").SelectedIndex = 1;
+                Assert.Equal(new byte[] { 0x23, 0x11, 0x47, 0x50 }, Driver_O.Table().Skip(134).Take(4));
+                FormDriver.Call(Audio_O, "buttonAddDesc_Click", null, EventArgs.Empty);
+                Assert.Equal(new byte[] { 0x26, 0x11, 0x47, 0x50, 0x09, 0x07, 0x07 }, Driver_O.Table().Skip(134).Take(7));
+
+                FormDriver.Field<ListBox>(CEA_O, "listBoxDataBlock").SelectedIndex = 11;
+                FormDriver.Call(CEA_O, "buttonAddDataBlock_Click", null, EventArgs.Empty);
+                CEAVideoFormatPref VFP_O = (CEAVideoFormatPref)Tabs(CEA_O).TabPages[2].Controls[0];
+                Assert.StartsWith("VIC 16", FormDriver.Field<ListBox>(VFP_O, "listBoxVFPDB").Items[0].ToString());
+                FormDriver.Field<NumericUpDown>(VFP_O, "numericUpDownDTD").Value = 2;
+                FormDriver.Call(VFP_O, "buttonAddDTD_Click", null, EventArgs.Empty);
+                Assert.Equal(new byte[] { 0xE3, 0x0D, 0x10, 0x82 }, Driver_O.Table().Skip(141).Take(4));
+                Assert.Equal(0, Driver_O.Table().Skip(128).Sum(b => b) % 256);
+            }
+        }
+
+        [Fact]
         public void DTDs_AreAddedUntilTheBlockIsFull_ThenRefused_AndRemovedFromTheEnd()
         {
             using (FormDriver Driver_O = new FormDriver())
