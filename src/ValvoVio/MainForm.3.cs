@@ -140,6 +140,11 @@ namespace ValvoVio
         /// </summary>
         private unsafe void RefreshCEAPages()
         {
+            // A selected page is not removed: the selection goes back to the first page.
+            if (tabControlMain.SelectedTab != null && tabControlMain.SelectedTab.Name.StartsWith("tabPageCEA"))
+            {
+                tabControlMain.SelectedIndex = 0;
+            }
             for (int i = tabControlMain.TabPages.Count - 1; i >= 0; i--)
             {
                 if (tabControlMain.TabPages[i].Name.StartsWith("tabPageCEA"))

@@ -52,6 +52,12 @@ namespace ValvoVio.Tests
                 Assert.True(FormDriver.Field<GroupBox>(CEA_O, "groupBoxCEADataBlock").Enabled);
                 Assert.Equal(1m, FormDriver.Field<NumericUpDown>(CEA_O, "numericUpDownNumberNative").Value);
                 Assert.True(FormDriver.Field<Button>(CEA_O, "buttonRemoveDTDesc").Enabled);
+                RadioButton V2_O = FormDriver.Field<RadioButton>(CEA_O, "radioButtonCEAV2");
+                V2_O.Checked = true;
+                FormDriver.Call(CEA_O, "radioButtonCEAV1_Click", V2_O, EventArgs.Empty);
+                Assert.Equal(2, Driver_O.Table()[129]);
+                Assert.False(FormDriver.Field<GroupBox>(CEA_O, "groupBoxCEADataBlock").Enabled);
+                Assert.True(FormDriver.Field<GroupBox>(CEA_O, "groupBoxCEAMonSup").Enabled);
                 Driver_O.Call("NewEDID", (byte)4);
                 Assert.Null(Driver_O.Get<TabControl>("tabControlMain").TabPages["tabPageCEA1"]);
             }
