@@ -57,8 +57,16 @@ internal static class Module1
 	[DllImport("kernel32", CharSet = CharSet.Ansi)]
 	public unsafe static extern IntPtr GetProcAddress(HINSTANCE__* Module_H, string ProcName);
 
-	[DllImport("kernel32")]
-	public unsafe static extern int FreeLibrary(HINSTANCE__* Module_H);
+	/// <summary>
+	/// No handle, no call: a library that was never loaded leaves kernel32 itself unneeded.
+	/// </summary>
+	public unsafe static int FreeLibrary(HINSTANCE__* Module_H)
+	{
+		return Module_H == null ? 0 : FreeLibraryImport(Module_H);
+	}
+
+	[DllImport("kernel32", EntryPoint = "FreeLibrary")]
+	private unsafe static extern int FreeLibraryImport(HINSTANCE__* Module_H);
 }
 
 /// <summary>
