@@ -98,12 +98,14 @@ namespace CTAExtension
 			{
 				return Kinds_i[Tag_i];
 			}
-			int Extended_i = DataBlock_B.Length > 1 ? DataBlock_B[1] : -1;
-			return System.Array.IndexOf(mExtendedTags_i, Extended_i) is int Index_i && Index_i >= 0 ? mExtendedKinds_i[Index_i] : -1;
+			int Index_i = System.Array.IndexOf(mExtendedTags_i, DataBlock_B.Length > 1 ? DataBlock_B[1] : -1);
+			return Index_i < 0 ? -1 : 7 + Index_i;
 		}
 
+		/// <summary>
+		/// The extended tags of kinds 7-23 of listBoxDataBlock, in its order.
+		/// </summary>
 		private static readonly int[] mExtendedTags_i = { 0, 1, 2, 5, 13, 14, 15, 17, 18, 32, 6, 7, 19, 20, 34, 35, 42 };
-		private static readonly int[] mExtendedKinds_i = { 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23 };
 
 		private static byte[] Slice(byte[] Block_B, int Start_i, int Length_i)
 		{
