@@ -772,7 +772,7 @@ using System.Globalization;
                     // 148500 % 10 = 0 and passes, while 148.505 gives 148505 % 10 = 5 and is
                     // rejected. 655.35 MHz is 65535 steps of 10 kHz, the largest count that fits
                     // in 16 bits.
-                    if (PxlClk < .01 || PxlClk > 655.35 || ((int)(PxlClk * 1000) % 10) != 0)
+                    if (PxlClk < .01 || PxlClk > 655.35 || ((int)Math.Round(PxlClk * 1000) % 10) != 0)
                     {
                         MessageBox.Show("Pixel Clock must be in the range of 0.01 MHz to 655.35 MHz in 10 kHz steps", "Format error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         textBoxPxlClk.Text = "1.00";

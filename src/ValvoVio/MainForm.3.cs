@@ -179,6 +179,20 @@ namespace ValvoVio
         }
 
         /// <summary>
+        /// Lists the meanings of bits 4-3 of byte 24 and selects DisplayType_i: a digital 1.4
+        /// display gives its color encodings there, any other its type.
+        /// </summary>
+        private unsafe void PrintDisplayType(int DisplayType_i)
+        {
+            comboBoxDisplayType.Items.Clear();
+            if (mpEDIDStruct_X->Revision_B >= 4 && radioButtonDigitalInput.Checked)
+                comboBoxDisplayType.Items.AddRange(new object[] { "RGB 4:4:4", "RGB 4:4:4 & YCrCb 4:4:4", "RGB 4:4:4 & YCrCb 4:2:2", "RGB 4:4:4 & YCrCb 4:4:4 & YCrCb 4:2:2" });
+            else
+                comboBoxDisplayType.Items.AddRange(new object[] { "Monochrome or Grayscale Display", "RGB Color Display", "Non-RGB Color Display", "Display Color Type is Undefined" });
+            comboBoxDisplayType.SelectedIndex = DisplayType_i;
+        }
+
+        /// <summary>
         /// Writes extension block Index_i, then shows it in the modified grid.
         /// </summary>
         public unsafe void SetExtension(int Index_i, byte[] Block_B)
@@ -259,13 +273,7 @@ namespace ValvoVio
             checkBoxStandby.Checked = mpFeatureSupport_X->Standby_b;
             checkBoxSuspend.Checked = mpFeatureSupport_X->Suspend_b;
             checkBoxActiveOff.Checked = mpFeatureSupport_X->ActiveOff_b;
-            comboBoxDisplayType.Items.Clear();
-            // A digital 1.4 display gives its color encodings in bits 4-3, any other its type.
-            if (V14_b && mpVideoInput_X->Digital_b)
-                comboBoxDisplayType.Items.AddRange(new object[] { "RGB 4:4:4", "RGB 4:4:4 & YCrCb 4:4:4", "RGB 4:4:4 & YCrCb 4:2:2", "RGB 4:4:4 & YCrCb 4:4:4 & YCrCb 4:2:2" });
-            else
-                comboBoxDisplayType.Items.AddRange(new object[] { "Monochrome or Grayscale Display", "RGB Color Display", "Non-RGB Color Display", "Display Color Type is Undefined" });
-            comboBoxDisplayType.SelectedIndex = mpFeatureSupport_X->DisplayType_i;
+            PrintDisplayType(mpFeatureSupport_X->DisplayType_i);
             checkBoxsRGB.Checked = mpFeatureSupport_X->sRGB_b;
             checkBoxPreferredTiming.Checked = mpFeatureSupport_X->PreferredTiming_b;
             checkBoxContinuousFreq.Checked = mpFeatureSupport_X->ContinuousFreq_b;
@@ -728,7 +736,7 @@ namespace ValvoVio
         private static double ToDouble(TextBox TextBox_O)
         {
             double Value_d;
-            return double.TryParse(TextBox_O.Text.Replace(',', '.'), NumberStyles.Float, new CultureInfo("en-US"), out Value_d) ? Value_d : double.NaN;
+            return double.TryParse(TextBox_O.Text, NumberStyles.Float, new CultureInfo("en-US"), out Value_d) ? Value_d : double.NaN;
         }
 
         private unsafe void ManuID_Validated(object sender, EventArgs e)
@@ -789,11 +797,14 @@ namespace ValvoVio
             mpVideoInput_X->BitDepth_i = Math.Max(0, comboBoxBitDepth.SelectedIndex);
             mpVideoInput_X->Interface_i = mpEDIDStruct_X->Revision_B >= 4 ? Math.Max(0, comboBoxInterface.SelectedIndex) : (checkBoxDFP.Checked ? 1 : 0);
             SetDone(EDID_Manager.SetVideoInput(mpTable, mpVideoInput_X, mTableSize_UL), "Video input definition out of range");
+            // Bits 4-3 of byte 24 keep their value and take the meaning of the new input.
+            mLoading = true;
+            PrintDisplayType(comboBoxDisplayType.SelectedIndex);
+            mLoading = false;
         }
 
         /// <summary>
-        /// The size in cm, or the aspect ratio: its text may carry a comma, as
-        /// radioButtonLandscape_CheckedChanged writes it.
+        /// The size in cm, or the aspect ratio.
         /// </summary>
         private unsafe void ScreenSize_Validated(object sender, EventArgs e)
         {

@@ -3361,10 +3361,9 @@ namespace ValvoVio
 			// 
 			// radioButtonESTIII
 			// 
-			this.radioButtonESTIII.AutoSize = true;
 			this.radioButtonESTIII.Location = new Point(3, 187);
 			this.radioButtonESTIII.Name = "radioButtonESTIII";
-			this.radioButtonESTIII.Size = new Size(192, 17);
+			this.radioButtonESTIII.Size = new Size(160, 17);
 			this.radioButtonESTIII.TabIndex = 8;
 			this.radioButtonESTIII.Text = "Established Timings III (F7)";
 			this.radioButtonESTIII.UseVisualStyleBackColor = true;

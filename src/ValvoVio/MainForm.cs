@@ -686,6 +686,9 @@ namespace ValvoVio
                 groupBoxBlockType.Enabled = true;
             }
             RefreshDetailedTiming();
+            // The type radio renames the group boxes only when the block's type changes.
+            groupBoxBlockDisplayDescr.Text = "Block " + SelectedBlock() + " -  Display Descriptor";
+            groupBoxBlockDetailedTiming.Text = "Block " + SelectedBlock() + " -  Preferred Timing mode";
         }
 
         /// <summary>
@@ -813,15 +816,14 @@ namespace ValvoVio
         private void radioButtonLandscape_CheckedChanged(object sender, EventArgs e)
         {
             bool b_true = true;
-            // These are fixed aspect ratio texts written with a comma separator: "1,00" for
-            // landscape and "0,28" otherwise.
+            // These are fixed aspect ratio texts: "1.00" for landscape and "0.28" otherwise.
             if (radioButtonLandscape.Checked == b_true)
             {
-                textBoxAspectRatio.Text = "1,00";
+                textBoxAspectRatio.Text = "1.00";
             }
             else
             {
-                textBoxAspectRatio.Text = "0,28";
+                textBoxAspectRatio.Text = "0.28";
             }
             ScreenSize_Validated(sender, e);
         }

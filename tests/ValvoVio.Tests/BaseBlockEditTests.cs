@@ -72,6 +72,7 @@ namespace ValvoVio.Tests
                 Driver_O.Type("textBoxAspectRatio", "1.78", "ScreenSize_Validated");
                 AssertBytes(Driver_O, 21, 79, 0);
                 Driver_O.Get<RadioButton>("radioButtonPortrait").Checked = true;
+                Assert.False(Driver_O.Cancels("textBoxAspectRatio_Validating"));
                 Driver_O.Type("textBoxAspectRatio", "0.56", "ScreenSize_Validated");
                 AssertBytes(Driver_O, 21, 0, 80);
                 Driver_O.Call("OpenEDID", Driver_O.Get<string>("mFileName_s"));
@@ -113,6 +114,7 @@ namespace ValvoVio.Tests
                 Driver_O.Get<CheckBox>("checkBoxDFP").Checked = true;
                 AssertBytes(Driver_O, 20, Expected_B);
                 Assert.Equal(Digital_b, Driver_O.Get<Panel>("panelDigitalInput").Enabled);
+                Assert.Equal(Revision_B == 4 && Digital_b ? "RGB 4:4:4" : "Monochrome or Grayscale Display", Driver_O.Get<ComboBox>("comboBoxDisplayType").Items[0]);
             }
         }
 

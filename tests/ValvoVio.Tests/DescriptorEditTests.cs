@@ -39,6 +39,10 @@ namespace ValvoVio.Tests
                 Assert.Equal(0x16, Block_B[17]);
                 Assert.Equal("H. Sync Polarity (+)", Driver_O.Get<CheckBox>("checkBoxSyncOption2").Text);
                 Assert.Equal(0, Driver_O.Table().Sum(b => b) % 256);
+                Driver_O.Get<TextBox>("textBoxPxlClk").Text = "32.30";
+                Assert.False(Driver_O.Cancels("textBoxPxlClk_Validating"));
+                Driver_O.Get<TextBox>("textBoxPxlClk").Text = "148.505";
+                Assert.True(Driver_O.Cancels("textBoxPxlClk_Validating"));
             }
         }
 
@@ -107,6 +111,7 @@ namespace ValvoVio.Tests
                 Driver_O.Type("textBoxCPWhiteX1", "0.3125", "Descriptor_Validated");
                 Assert.Equal(new byte[] { 0xFB, 0, 1, 0x00, 0x50, 0x00, 0x00 }, Block(Driver_O, 2).Skip(3).Take(7));
                 Driver_O.Get<RadioButton>("radioButtonESTIII").Checked = true;
+                Assert.True(Driver_O.Get<RadioButton>("radioButtonESTIII").Right <= Driver_O.Get<GroupBox>("groupBoxEstablTIII").Left);
                 Driver_O.Get<CheckBox>("checkBoxESTIII43").Checked = true;
                 Assert.Equal(new byte[] { 0xF7, 0, 0x0A, 0, 0, 0, 0, 0, 0x10 }, Block(Driver_O, 2).Skip(3).Take(9));
             }
@@ -123,6 +128,8 @@ namespace ValvoVio.Tests
                 Assert.Equal(new byte[] { 0x02, 0x3A, 0x80, 0x18 }, Block(Driver_O, 2).Take(4));
                 Driver_O.Get<RadioButton>("radioButtonDisplay").Checked = true;
                 Assert.Equal(new byte[] { 0, 0, 0, 0x10 }, Block(Driver_O, 2).Take(4));
+                Driver_O.Get<RadioButton>("radioButtonBlock3").Checked = true;
+                Assert.Equal("Block 3 -  Display Descriptor", Driver_O.Get<GroupBox>("groupBoxBlockDisplayDescr").Text);
             }
         }
     }

@@ -83,6 +83,16 @@ namespace ValvoVio.Tests
         }
 
         /// <summary>
+        /// Runs a field's Validating handler as leaving the field does; true when it cancels.
+        /// </summary>
+        public bool Cancels(string Validating_s)
+        {
+            System.ComponentModel.CancelEventArgs Args_O = new System.ComponentModel.CancelEventArgs();
+            Call(Validating_s, this, Args_O);
+            return Args_O.Cancel;
+        }
+
+        /// <summary>
         /// The modified table, as the modified grid shows it.
         /// </summary>
         public byte[] Table()
