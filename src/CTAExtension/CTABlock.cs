@@ -41,14 +41,19 @@ namespace CTAExtension
 		}
 
 		/// <summary>
-		/// Encodes the block; false, and nothing written, when the data blocks and the DTDs do not
-		/// fit in its 127 bytes.
+		/// Encodes the block; false, and nothing written, when a data block passes the 31 bytes of
+		/// payload that its 5-bit length holds, or the data blocks and the DTDs do not fit in its
+		/// 127 bytes.
 		/// </summary>
 		public static bool Write(byte[] Block_B, int Revision_i, int Flags_i, List<byte[]> DataBlocks_O, List<byte[]> DTDs_O)
 		{
 			int Offset_i = 4;
 			foreach (byte[] DataBlock_B in DataBlocks_O)
 			{
+				if (DataBlock_B.Length > 32)
+				{
+					return false;
+				}
 				Offset_i += DataBlock_B.Length;
 			}
 			if (Offset_i + 18 * DTDs_O.Count > 127)

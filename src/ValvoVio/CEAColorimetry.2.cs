@@ -7,12 +7,12 @@ namespace ValvoVio
     {
         /// <summary>
         /// The boxes of byte 2 (bit 7 first) and byte 3 of the Colorimetry Data Block; null for a
-        /// bit that has no box (byte 3 bit 7, DCI-P3, and bit 4, reserved).
+        /// bit that has no box (byte 3 bits 5-4, reserved).
         /// </summary>
         private CheckBox[] Boxes()
         {
             return new CheckBox[] { checkBoxBT2020RGB, checkBoxBT2020YCC, checkBoxBT2020cYCC, checkBoxopRGB, checkBoxopYCC601, checkBoxsYCC601, checkBoxxvYCC709, checkBoxxvYCC601,
-                null, checkBoxICtCp, checkBoxST2113RGB, null, checkBoxMD3, checkBoxMD2, checkBoxMD1, checkBoxMD0 };
+                checkBoxST2113RGB, checkBoxICtCp, null, null, checkBoxMD3, checkBoxMD2, checkBoxMD1, checkBoxMD0 };
         }
 
         public void RefreshEDIDStructure(object sender, EventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 using CTAExtension;
 
@@ -128,8 +129,9 @@ namespace ValvoVio
 
         /// <summary>
         /// Writes the revision, the flags, the native count, the data blocks and the DTDs to the
-        /// table. A block that no longer fits in 128 bytes is refused with a message and the
-        /// controls show the table again; returns false then.
+        /// table. A block that no longer fits in 128 bytes, or a data block past 31 bytes of
+        /// payload, is refused with a message and the controls show the table again; returns
+        /// false then.
         /// </summary>
         public bool RefreshEDIDStructure()
         {
@@ -169,14 +171,24 @@ namespace ValvoVio
 
         /// <summary>
         /// A click in the x strip of a closable tab (the 11 px that tabControlCEA_DrawItem marks)
-        /// removes that tab and its data block.
+        /// removes that tab and its data block. The click has selected its tab by then, so only the
+        /// selected tab counts: under Mono, tabs scrolled out of view keep places in the strip.
+        /// Mono also draws its scroll arrows in the strip (ShowSlider, from its left arrow on) and
+        /// has scrolled the tabs by then: a click on them only scrolls. The .NET Framework has
+        /// neither member; its arrows are a window of their own.
         /// </summary>
         private void tabControlCEA_MouseDown(object sender, MouseEventArgs e)
         {
+            PropertyInfo Slider_O = typeof(TabControl).GetProperty("ShowSlider", BindingFlags.Instance | BindingFlags.NonPublic);
+            PropertyInfo Arrow_O = typeof(TabControl).GetProperty("LeftScrollButtonArea", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (Slider_O != null && (bool)Slider_O.GetValue(tabControlCEA, null) && e.X >= ((System.Drawing.Rectangle)Arrow_O.GetValue(tabControlCEA, null)).Left)
+            {
+                return;
+            }
             for (int i = 0; i < tabControlCEA.TabPages.Count; i++)
             {
                 System.Drawing.Rectangle Tab_O = tabControlCEA.GetTabRect(i);
-                if (Tab_O.Contains(e.Location) && e.X >= Tab_O.Right - 11 && !tabControlCEA.TabPages[i].Name.StartsWith("Unknown"))
+                if (i == tabControlCEA.SelectedIndex && Tab_O.Contains(e.Location) && e.X >= Tab_O.Right - 11 && !tabControlCEA.TabPages[i].Name.StartsWith("Unknown"))
                 {
                     mDataBlocks_O.RemoveAt(i);
                     RefreshEDIDStructure();

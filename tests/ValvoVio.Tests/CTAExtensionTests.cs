@@ -77,12 +77,32 @@ namespace ValvoVio.Tests
                 Assert.Equal(0, Table_B.Skip(128).Sum(b => b) % 256);
                 Assert.Equal("SpeakerAllocTabPage2", Tabs(CEA_O).TabPages[2].Name);
 
+                Tabs(CEA_O).SelectedIndex = 0;
                 System.Drawing.Rectangle Tab_O = Tabs(CEA_O).GetTabRect(0);
                 FormDriver.Call(CEA_O, "tabControlCEA_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, Tab_O.Right - 5, Tab_O.Top + 5, 0));
                 Table_B = Driver_O.Table();
                 Assert.Equal(12, Table_B[130]);
                 Assert.Equal(0x23, Table_B[132]);
                 Assert.Equal(new[] { "AudioTabPage0", "SpeakerAllocTabPage1" }, Tabs(CEA_O).TabPages.Cast<TabPage>().Select(p => p.Name));
+
+                // More tabs than the strip shows, scrolled to the last: under Mono, hidden tab 1 keeps
+                // its old place, where a click selects a tab in view and closes nothing.
+                foreach (int Kind_i in new[] { 3, 4, 5, 7, 8 })
+                {
+                    FormDriver.Field<ListBox>(CEA_O, "listBoxDataBlock").SelectedIndex = Kind_i;
+                    FormDriver.Call(CEA_O, "buttonAddDataBlock_Click", null, EventArgs.Empty);
+                }
+                Table_B = Driver_O.Table();
+                TabControl Strip_O = Tabs(CEA_O);
+                FormDriver.Call(Strip_O, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, Strip_O.GetTabRect(1).Right - 5, 9, 0));
+                Assert.Equal(Table_B, Driver_O.Table());
+
+                // A strip too narrow for its tabs: Mono's left arrow stands over the x of tab 0, and
+                // a click there only scrolls.
+                Strip_O.SelectedIndex = 0;
+                Strip_O.Width = Strip_O.GetTabRect(0).Right + 20;
+                FormDriver.Call(Strip_O, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, Strip_O.GetTabRect(0).Right - 5, 9, 0));
+                Assert.Equal(Table_B, Driver_O.Table());
             }
         }
 
@@ -104,6 +124,11 @@ namespace ValvoVio.Tests
                 Assert.Equal(0, Driver_O.Table().Skip(128).Sum(b => b) % 256);
                 FormDriver.Call(Video_O, "buttonremoveDesc_Click", null, EventArgs.Empty);
                 Assert.Equal(new byte[] { 0x41, 0x84, 0x23 }, Driver_O.Table().Skip(132).Take(3));
+                // 31 descriptors fill the 5-bit length; the 32nd is refused.
+                for (int i = 0; i < 31; i++)
+                    FormDriver.Call(Video_O, "buttonAddDesc_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "Error" }, Driver_O.Messages);
+                Assert.Equal(0x5F, Driver_O.Table()[132]);
             }
         }
 
@@ -124,6 +149,8 @@ namespace ValvoVio.Tests
                 Assert.Equal("16", FormDriver.Field<TextBox>(Y420_O, "textBox420VideoIDCode1").Text);
                 FormDriver.Field<TextBox>(Y420_O, "textBox420VideoIDCode1").Text = "97";
                 Assert.Equal(new byte[] { 0xE3, 0x05, 0x80, 0x01, 0xE2, 0x0E, 0x61 }, Driver_O.Table().Skip(138).Take(7));
+                FormDriver.Field<CheckBox>(Colorimetry_O, "checkBoxST2113RGB").Checked = true;
+                Assert.Equal(0x81, Driver_O.Table()[141]);
                 Assert.Equal(0, Driver_O.Table().Skip(128).Sum(b => b) % 256);
             }
         }
