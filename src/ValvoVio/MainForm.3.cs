@@ -607,7 +607,9 @@ namespace ValvoVio
                 }
             }))
             {
-                Array.Resize(ref Table_B, 128 * (1 + Table_B[126]));
+                // Cut to the blocks that byte 126 counts; a table longer than what was read stays
+                // short, and OpenTable refuses it.
+                Array.Resize(ref Table_B, Math.Min(Table_B.Length, 128 * (1 + Table_B[126])));
                 if (OpenTable(Table_B))
                 {
                     mFileName_s = null;

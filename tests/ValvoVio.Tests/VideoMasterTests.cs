@@ -28,6 +28,12 @@ namespace ValvoVio.Tests
                 Assert.Empty(Driver_O.Messages);
                 Assert.Equal(Monitor_B, Driver_O.Table());
                 Assert.Equal("2023", Driver_O.Get<TextBox>("textBoxYear").Text);
+                // A 640-byte table: 512 bytes are read, which do not hold its 4 extensions.
+                Environment.SetEnvironmentVariable("VIDEOMASTER_TX_EEDID", FormDriver.TempFile(FormDriver.MakeTable(4, 4)));
+                Driver_O.Answer(f => ((IButtonControl)f.AcceptButton).PerformClick());
+                Driver_O.Call("readEEDIDFromBoardToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "Error" }, Driver_O.Messages);
+                Assert.Equal(Monitor_B, Driver_O.Table());
             }
         }
 
