@@ -23,8 +23,9 @@ namespace ValvoVio
 
         /// <summary>
         /// Writes the short audio descriptor that comboBoxCEAShortAudioBlockNbr selects: format
-        /// and channels, sampling rates, then the byte of the format (bit depths, max. bit rate /
-        /// 8 kHz, format dependent value, profile, or the extension type and its flags).
+        /// and channels (MPEG-H 3D Audio: its level), sampling rates, then the byte of the format
+        /// (bit depths, max. bit rate / 8 kHz, format dependent value, profile, or the extension
+        /// type and its flags).
         /// </summary>
         public void RefreshEDIDStructure(object sender, EventArgs e)
         {
@@ -40,7 +41,8 @@ namespace ValvoVio
             }
             int Format_i = comboBoxAudioFormat.SelectedIndex;
             int Code_i = Format_i < 14 ? Format_i + 1 : 15;
-            Block_B[Offset_i] = (byte)((Code_i << 3) | ((int)numericUpDownCEAMaxNbrChanel.Value - 1));
+            int Low_i = Format_i == 20 ? (int)numericUpDown_MPEGH_3DA.Value : (int)numericUpDownCEAMaxNbrChanel.Value - 1;
+            Block_B[Offset_i] = (byte)((Code_i << 3) | Low_i);
             Block_B[Offset_i + 1] = (byte)Bits(Rates());
             int Last_i;
             if (Format_i == 0 || Format_i == 22)
@@ -52,7 +54,7 @@ namespace ValvoVio
             else if (Format_i == 13)
                 Last_i = (int)numericUpDownProfile.Value;
             else if (Format_i == 20)
-                Last_i = (int)numericUpDown_MPEGH_3DA.Value;
+                Last_i = (checkBoxMPEGH_BP.Checked ? 0x02 : 0) | (checkBoxMPEGH_LCP.Checked ? 0x01 : 0);
             else if (Format_i == 21)
                 Last_i = (int)numericUpDownAudioFormatCodeDep.Value & 0x07;
             else
@@ -95,7 +97,9 @@ namespace ValvoVio
                 SetValue(numericUpDownMaxBitRate, Last_i * 8);
                 SetValue(numericUpDownAudioFormatCodeDep, Format_i == 21 ? Last_i & 0x07 : Last_i);
                 SetValue(numericUpDownProfile, Last_i & 0x07);
-                SetValue(numericUpDown_MPEGH_3DA, Last_i & 0x07);
+                SetValue(numericUpDown_MPEGH_3DA, Block_B[Offset_i] & 0x07);
+                checkBoxMPEGH_BP.Checked = (Last_i & 0x02) != 0;
+                checkBoxMPEGH_LCP.Checked = (Last_i & 0x01) != 0;
                 checkBox1024.Checked = (Last_i & 0x04) != 0;
                 checkBox960.Checked = (Last_i & 0x02) != 0;
                 checkBoxMPS.Checked = (Last_i & 0x01) != 0;

@@ -146,7 +146,7 @@ namespace ValvoVio
             if (!CTABlock.Write(Block_B, Revision_i, Flags_i, mDataBlocks_O, mDTDs_O))
             {
                 RefreshControlsValue();
-                MessageBox.Show("The CTA extension block cannot hold more than 128 bytes", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("The CTA extension block cannot hold more than 128 bytes, nor a data block more than 31 bytes after its header", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             mMainForm_O.SetExtension(mCEAExtensionIdx_i, Block_B);

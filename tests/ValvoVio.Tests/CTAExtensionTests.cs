@@ -171,6 +171,16 @@ namespace ValvoVio.Tests
                 Assert.Equal(new byte[] { 0x23, 0x11, 0x47, 0x50 }, Driver_O.Table().Skip(134).Take(4));
                 FormDriver.Call(Audio_O, "buttonAddDesc_Click", null, EventArgs.Empty);
                 Assert.Equal(new byte[] { 0x26, 0x11, 0x47, 0x50, 0x09, 0x07, 0x07 }, Driver_O.Table().Skip(134).Take(7));
+                // MPEG-H 3D Audio: level in byte 1 bits 2-0, BP and LCP in byte 3 bits 1-0.
+                FormDriver.Field<ComboBox>(Audio_O, "comboBoxAudioFormat").SelectedIndex = 20;
+                FormDriver.Field<NumericUpDown>(Audio_O, "numericUpDown_MPEGH_3DA").Value = 3;
+                FormDriver.Field<CheckBox>(Audio_O, "checkBoxMPEGH_BP").Checked = true;
+                FormDriver.Field<CheckBox>(Audio_O, "checkBoxMPEGH_LCP").Checked = false;
+                Assert.Equal(new byte[] { 0x7B, 0x07, 0x5A }, Driver_O.Table().Skip(138).Take(3));
+                FormDriver.Field<ComboBox>(Audio_O, "comboBoxCEAShortAudioBlockNbr").SelectedIndex = 0;
+                FormDriver.Field<ComboBox>(Audio_O, "comboBoxCEAShortAudioBlockNbr").SelectedIndex = 1;
+                Assert.Equal(3m, FormDriver.Field<NumericUpDown>(Audio_O, "numericUpDown_MPEGH_3DA").Value);
+                Assert.False(FormDriver.Field<CheckBox>(Audio_O, "checkBoxMPEGH_LCP").Checked);
 
                 FormDriver.Field<ListBox>(CEA_O, "listBoxDataBlock").SelectedIndex = 11;
                 FormDriver.Call(CEA_O, "buttonAddDataBlock_Click", null, EventArgs.Empty);
