@@ -13,9 +13,9 @@ internal partial class VideoMasterDll : IDisposable
 	[return: MarshalAs(UnmanagedType.U1)]
 	public unsafe bool IsLoaded()
 	{
-		// Every listed entry point must be resolved. Either EEDID read variant is enough, and
-		// GetBoardModel and GetBoardCapability are not required.
-		if (pVHD_GetApiInfo_Proc != null && pVHD_OpenBoardHandle_Proc != null && pVHD_OpenStreamHandle_Proc != null && pVHD_SetStreamProperty_Proc != null && pVHD_LoadEEDID_Proc != null && pVHD_CloseStreamHandle_Proc != null && pVHD_CloseBoardHandle_Proc != null && (pVHD_ReadEEDIDEx_Proc != null || pVHD_ReadEEDID_Proc != null) && pVHD_GetBoardProperty_Proc != null)
+		// The library must still be held and every listed entry point resolved. Either EEDID
+		// read variant is enough, and GetBoardModel and GetBoardCapability are not required.
+		if (HInstance_H != null && pVHD_GetApiInfo_Proc != null && pVHD_OpenBoardHandle_Proc != null && pVHD_OpenStreamHandle_Proc != null && pVHD_SetStreamProperty_Proc != null && pVHD_LoadEEDID_Proc != null && pVHD_CloseStreamHandle_Proc != null && pVHD_CloseBoardHandle_Proc != null && (pVHD_ReadEEDIDEx_Proc != null || pVHD_ReadEEDID_Proc != null) && pVHD_GetBoardProperty_Proc != null)
 		{
 			return true;
 		}

@@ -59,7 +59,7 @@ namespace ValvoVio
             new VICListVideoFormats{VIC = 17, VideoFormat = "720x576p 50Hz 4:3"},
             new VICListVideoFormats{VIC = 18, VideoFormat = "720x576p 50Hz 16:9"},
             new VICListVideoFormats{VIC = 19, VideoFormat = "1280x720p 50Hz 16:9"},
-            new VICListVideoFormats{VIC = 20, VideoFormat = "19201080i 50Hz 16:9"},
+            new VICListVideoFormats{VIC = 20, VideoFormat = "1920x1080i 50Hz 16:9"},
             new VICListVideoFormats{VIC = 21, VideoFormat = "720(1440)x576i 50Hz 4:3"},
             new VICListVideoFormats{VIC = 22, VideoFormat = "720(1440)x576i 50Hz 16:9"},
             new VICListVideoFormats{VIC = 23, VideoFormat = "720(1440)x288p 50Hz 4:3"},
@@ -192,8 +192,8 @@ namespace ValvoVio
             new VICListVideoFormats{VIC = 215, VideoFormat = "10240x4320p 2x60Hz 64:27"},
             new VICListVideoFormats{VIC = 216, VideoFormat = "10240x4320p 2x100Hz 64:27"},
             new VICListVideoFormats{VIC = 217, VideoFormat = "10240x4320p 2x120Hz 64:27"},
-            new VICListVideoFormats{VIC = 218, VideoFormat = "4096x2160p 100Hz 64:27"},
-            new VICListVideoFormats{VIC = 219, VideoFormat = "4096x2160p 120Hz 64:27"},
+            new VICListVideoFormats{VIC = 218, VideoFormat = "4096x2160p 100Hz 256:135"},
+            new VICListVideoFormats{VIC = 219, VideoFormat = "4096x2160p 120Hz 256:135"},
             new VICListVideoFormats{VIC = 0, VideoFormat = "Other"}
         };
         #endregion
@@ -420,10 +420,10 @@ namespace ValvoVio
 
                 // A code of 0 matches the "Other" entry in the loop above. It is rejected here
                 // before that match is used, so 0 never selects "Other".
-                if (VIC == 0)
+                if (VIC == 0 || VIC > 253)
                 {
-                    // The text gives an upper bound of 253, but the code accepts every value from
-                    // 193 to 255. Values from 220 up reach the "Other" branch below.
+                    // 254 and 255, past the upper bound of 253 that the text gives, are refused
+                    // as well. Values from 220 to 253 reach the "Other" branch below.
                     MessageBox.Show("Video ID Code must be in range of 1 to 127 or in range of 193 to 253", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // Resetting the text raises this handler again with "1", which selects the
                     // first format.
@@ -442,7 +442,7 @@ namespace ValvoVio
                 }
                 else
                 {
-                    // Codes from 220 to 255 have no entry in the table, so the label combo shows
+                    // Codes from 220 to 253 have no entry in the table, so the label combo shows
                     // the trailing "Other" item, whose VIC is 0. That item must stay last, because
                     // this line and the label handlers find it as Items.Count - 1.
                     comboBoxVideoIDLabel1.SelectedIndex = comboBoxVideoIDLabel1.Items.Count - 1;
@@ -471,7 +471,7 @@ namespace ValvoVio
                     }
                 }
 
-                if (VIC == 0)
+                if (VIC == 0 || VIC > 253)
                 {
                     MessageBox.Show("Video ID Code must be in range of 1 to 127 or in range of 193 to 253", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     textBoxVideoIDCode2.Text = "1";
@@ -513,7 +513,7 @@ namespace ValvoVio
                     }
                 }
 
-                if (VIC == 0)
+                if (VIC == 0 || VIC > 253)
                 {
                     MessageBox.Show("Video ID Code must be in range of 1 to 127 or in range of 193 to 253", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     textBoxVideoIDCode3.Text = "1";
@@ -554,7 +554,7 @@ namespace ValvoVio
                     }
                 }
 
-                if (VIC == 0)
+                if (VIC == 0 || VIC > 253)
                 {
                     MessageBox.Show("Video ID Code must be in range of 1 to 127 or in range of 193 to 253", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     textBoxVideoIDCode4.Text = "1";

@@ -66,7 +66,7 @@ namespace ValvoVio
             new VICListVideoFormats { VIC=17 , VideoFormat= "720x576p 50Hz 4:3" },
             new VICListVideoFormats { VIC=18 , VideoFormat= "720x576p 50Hz 16:9" },
             new VICListVideoFormats { VIC=19 , VideoFormat= "1280x720p 50Hz 16:9" },
-            new VICListVideoFormats { VIC=20 , VideoFormat= "19201080i 50Hz 16:9" },
+            new VICListVideoFormats { VIC=20 , VideoFormat= "1920x1080i 50Hz 16:9" },
             new VICListVideoFormats { VIC=21 , VideoFormat= "720(1440)x576i 50Hz 4:3" },
             new VICListVideoFormats { VIC=22 , VideoFormat= "720(1440)x576i 50Hz 16:9" },
             new VICListVideoFormats { VIC=23 , VideoFormat= "720(1440)x288p 50Hz 4:3" },
@@ -199,8 +199,8 @@ namespace ValvoVio
             new VICListVideoFormats { VIC=215 , VideoFormat= "10240x4320p 2x60Hz 64:27" },
             new VICListVideoFormats { VIC=216 , VideoFormat= "10240x4320p 2x100Hz 64:27" },
             new VICListVideoFormats { VIC=217 , VideoFormat= "10240x4320p 2x120Hz 64:27" },
-            new VICListVideoFormats { VIC=218 , VideoFormat= "4096x2160p 100Hz 64:27" },
-            new VICListVideoFormats { VIC=219 , VideoFormat= "4096x2160p 120Hz 64:27" },
+            new VICListVideoFormats { VIC=218 , VideoFormat= "4096x2160p 100Hz 256:135" },
+            new VICListVideoFormats { VIC=219 , VideoFormat= "4096x2160p 120Hz 256:135" },
             new VICListVideoFormats { VIC=0 , VideoFormat= "Other" }
         };
 

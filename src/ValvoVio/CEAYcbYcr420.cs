@@ -123,7 +123,7 @@ namespace ValvoVio
 	                                            new VICListVideoFormats { VIC = 17, VideoFormat = "720x576p 50Hz 4:3" }, // VIC 17
 	                                            new VICListVideoFormats { VIC = 18, VideoFormat = "720x576p 50Hz 16:9" }, // VIC 18
 	                                            new VICListVideoFormats { VIC = 19, VideoFormat = "1280x720p 50Hz 16:9" }, // VIC 19
-	                                            new VICListVideoFormats { VIC = 20, VideoFormat = "19201080i 50Hz 16:9" }, // VIC 20
+	                                            new VICListVideoFormats { VIC = 20, VideoFormat = "1920x1080i 50Hz 16:9" }, // VIC 20
 	                                            new VICListVideoFormats { VIC = 21, VideoFormat = "720(1440)x576i 50Hz 4:3" }, // VIC 21
 	                                            new VICListVideoFormats { VIC = 22, VideoFormat = "720(1440)x576i 50Hz 16:9" }, // VIC 22
 	                                            new VICListVideoFormats { VIC = 23, VideoFormat = "720(1440)x288p 50Hz 4:3" }, // VIC 23
@@ -256,8 +256,8 @@ namespace ValvoVio
 	                                            new VICListVideoFormats { VIC = 215, VideoFormat = "10240x4320p 2x60Hz 64:27" }, // VIC 215
 	                                            new VICListVideoFormats { VIC = 216, VideoFormat = "10240x4320p 2x100Hz 64:27" }, // VIC 216
 	                                            new VICListVideoFormats { VIC = 217, VideoFormat = "10240x4320p 2x120Hz 64:27" }, // VIC 217
-	                                            new VICListVideoFormats { VIC = 218, VideoFormat = "4096x2160p 100Hz 64:27" }, // VIC 218
-	                                            new VICListVideoFormats { VIC = 219, VideoFormat = "4096x2160p 120Hz 64:27" }, // VIC 219
+	                                            new VICListVideoFormats { VIC = 218, VideoFormat = "4096x2160p 100Hz 256:135" }, // VIC 218
+	                                            new VICListVideoFormats { VIC = 219, VideoFormat = "4096x2160p 120Hz 256:135" }, // VIC 219
                                                 new VICListVideoFormats { VIC = 0, VideoFormat = "Other"} // VIC UNKNOWN
                                             };
 
@@ -849,8 +849,8 @@ namespace ValvoVio
                     }
                 }
 
-                // 0 is reserved for the "Other" entry, so it is refused as a typed code.
-                if (VIDCodeValue == 0)
+                // 0 is reserved for the "Other" entry, and 254 and 255 are past 253, so they are refused.
+                if (VIDCodeValue == 0 || VIDCodeValue > 253)
                 {
                     MessageBox.Show("Video ID Code must be in range of 1 to 127 or in range of 193 to 253", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     textBox420VideoIDCode1.Text = "1";
@@ -866,7 +866,7 @@ namespace ValvoVio
                 }
                 else
                 {
-                    // Codes from 220 to 255 pass validation but have no table entry, so they are
+                    // Codes from 220 to 253 pass validation but have no table entry, so they are
                     // shown as "Other" and the typed number is kept.
                     comboBox420VideoIDLabel1.SelectedIndex = comboBox420VideoIDLabel1.Items.Count - 1;
                 }
@@ -901,8 +901,8 @@ namespace ValvoVio
                     }
                 }
 
-                // Zero is refused, as for descriptor 1.
-                if (VIDCodeValue == 0)
+                // Zero, 254 and 255 are refused, as for descriptor 1.
+                if (VIDCodeValue == 0 || VIDCodeValue > 253)
                 {
                     MessageBox.Show("Video ID Code must be in range of 1 to 127 or in range of 193 to 253", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     textBox420VideoIDCode2.Text = "1";
@@ -918,7 +918,7 @@ namespace ValvoVio
                 }
                 else
                 {
-                    // Codes from 220 to 255 map to "Other" and keep the typed number.
+                    // Codes from 220 to 253 map to "Other" and keep the typed number.
                     comboBox420VideoIDLabel2.SelectedIndex = comboBox420VideoIDLabel2.Items.Count - 1;
                 }
             }
@@ -950,7 +950,7 @@ namespace ValvoVio
                         break;
                     }
                 }
-                if (VIDCodeValue == 0)
+                if (VIDCodeValue == 0 || VIDCodeValue > 253)
                 {
                     MessageBox.Show("Video ID Code must be in range of 1 to 127 or in range of 193 to 253", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     textBox420VideoIDCode3.Text = "1";
@@ -966,7 +966,7 @@ namespace ValvoVio
                 }
                 else
                 {
-                    // Codes from 220 to 255 map to "Other" and keep the typed number.
+                    // Codes from 220 to 253 map to "Other" and keep the typed number.
                     comboBox420VideoIDLabel3.SelectedIndex = comboBox420VideoIDLabel3.Items.Count - 1;
                 }
             }
@@ -1012,7 +1012,7 @@ namespace ValvoVio
                     }
                 }
 
-                if (VIDCodeValue == 0)
+                if (VIDCodeValue == 0 || VIDCodeValue > 253)
                 {
                     MessageBox.Show("Video ID Code must be in range of 1 to 127 or in range of 193 to 253", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     textBox420VideoIDCode4.Text = "1";
@@ -1028,7 +1028,7 @@ namespace ValvoVio
                 }
                 else
                 {
-                    // Codes from 220 to 255 map to "Other" and keep the typed number.
+                    // Codes from 220 to 253 map to "Other" and keep the typed number.
                     comboBox420VideoIDLabel4.SelectedIndex = comboBox420VideoIDLabel4.Items.Count - 1;
                 }
             }

@@ -70,9 +70,13 @@ namespace ValvoVio
 					if (string.Compare(hrdName, "Default_Monitor") != 0)
 					{
 						mfg = null;
-						// Only the first instance subkey is read. A hardware key with no instances
-						// throws here and ends the whole listing.
-						subHardwareNames = RegKeyDisplays.OpenSubKey(hrdName, writable: false).GetSubKeyNames();
+						// Only the first instance subkey is read. A hardware key that cannot be
+						// opened or has no instances is not listed.
+						subHardwareNames = RegKeyDisplays.OpenSubKey(hrdName, writable: false)?.GetSubKeyNames();
+						if (subHardwareNames == null || subHardwareNames.Length == 0)
+						{
+							continue;
+						}
 						mfg = ((RegKeyDisplays.OpenSubKey(hrdName, writable: false).OpenSubKey(subHardwareNames[0], writable: false).GetValue("Mfg") != null) ? RegKeyDisplays.OpenSubKey(hrdName, writable: false).OpenSubKey(subHardwareNames[0], writable: false).GetValue("Mfg").ToString() : "Unknown");
 						// A row is added only when DeviceDesc exists. A missing Mfg shows as
 						// "Unknown".
@@ -100,8 +104,9 @@ namespace ValvoVio
 			catch (Exception e)
 			{
 				MessageBox.Show("Registry access error: " + e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				// Goes through buttonCancel_Click, so Extracted stays false.
-				buttonCancel.PerformClick();
+				// The dialog is not shown yet: it closes through buttonCancel_Click as soon as it
+				// loads, so Extracted stays false.
+				Load += buttonCancel_Click;
 			}
 		}
 
@@ -232,6 +237,11 @@ namespace ValvoVio
 				// name.
 				Table = (byte[])RegKeyDisplays.OpenSubKey(DisplaySelected, writable: false).OpenSubKey(subHardware[0], writable: false).OpenSubKey("Device Parameters", writable: false)
 					.GetValue("EDID");
+				// A Device Parameters key with no EDID value gives no table: the catch reports it.
+				if (Table == null)
+				{
+					throw new InvalidOperationException("the selected display holds no EDID value");
+				}
 				Extracted = true;
 			}
 			catch (Exception ex)

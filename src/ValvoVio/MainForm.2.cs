@@ -759,7 +759,7 @@ using System.Globalization;
                 {
                     MessageBox.Show("Refresh must be in the range of 60 to 123 Hz", "Format error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     thisTB.Text = "60";
-
+                    e.Cancel = true;
                 }
                 GC.KeepAlive(this);
             }

@@ -81,7 +81,15 @@ namespace ValvoVio.Tests
         [Fact]
         public void ImportFromRegistry_LoadsTheSelectedDisplay()
         {
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(FormDriver.RepoDir(), "stubs", "registry"));
+            // A copy of the seed, which the display with no EDID value below is added to.
+            string Seed_s = Path.Combine(FormDriver.RepoDir(), "stubs", "registry");
+            string Registry_s = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            foreach (string File_s in Directory.GetFiles(Seed_s, "values.xml", SearchOption.AllDirectories))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(Registry_s + File_s.Substring(Seed_s.Length)));
+                File.Copy(File_s, Registry_s + File_s.Substring(Seed_s.Length));
+            }
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Registry_s);
             using (FormDriver Driver_O = new FormDriver())
             {
                 Driver_O.Answer(f =>
@@ -95,6 +103,21 @@ namespace ValvoVio.Tests
                 Assert.Equal(256, Driver_O.Table().Length);
                 Assert.Equal("SAM", Driver_O.Get<TextBox>("textBoxManuID").Text);
                 Assert.Equal("02", Driver_O.Raw("panelOriginalRaw", 128));
+
+                using (Microsoft.Win32.RegistryKey Key_O = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Enum\DISPLAY\nul0000\1&0&0"))
+                {
+                    Key_O.SetValue("DeviceDesc", "No EDID");
+                    Key_O.CreateSubKey("Device Parameters").Close();
+                }
+                Driver_O.Answer(f =>
+                {
+                    ((EDIDRegistry)f).dataGridViewRegistry.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == "nul0000").Selected = true;
+                    // Clicked after this answer returns, so the driver can close the message it shows.
+                    f.BeginInvoke((Action)((IButtonControl)f.AcceptButton).PerformClick);
+                });
+                Driver_O.Call("importFromRegistryToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "Error" }, Driver_O.Messages);
+                Assert.Equal("SAM", Driver_O.Get<TextBox>("textBoxManuID").Text);
             }
         }
 

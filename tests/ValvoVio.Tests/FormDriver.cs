@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -23,7 +24,8 @@ namespace ValvoVio.Tests
         {
             mTimer.Tick += (s, e) =>
             {
-                foreach (Form Open_O in Application.OpenForms)
+                // The last form opened first: a message box shown over a dialog is closed first.
+                foreach (Form Open_O in Application.OpenForms.Cast<Form>().Reverse())
                 {
                     if (Open_O != Form && Open_O.Visible && Open_O.Modal)
                     {
