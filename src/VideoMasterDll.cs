@@ -196,8 +196,5 @@ internal partial class VideoMasterDll : IDisposable
 	{
 		Dispose(disposing: true);
 		GC.SuppressFinalize(this);
-		// Keeps this object reachable until SuppressFinalize has run, so the finalizer cannot
-		// start during Dispose.
-		GC.KeepAlive(this);
 	}
 }

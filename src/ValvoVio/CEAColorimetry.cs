@@ -72,9 +72,6 @@ namespace ValvoVio
                 this.mtoolTipHexa.SetToolTip(this.checkBoxxvYCC709, "High Definition Colorimetry based on IEC 61966-2-4");
                 this.mtoolTipHexa.SetToolTip(this.checkBoxICtCp, "Colorimetry based on Rec. ITU-R BT.2100 [48] ICTCP");
                 this.mtoolTipHexa.SetToolTip(this.checkBoxST2113RGB, "Colorimetry based on SMPTE ST 2113 [49] R’G’B’");
-                // Keeps this instance reachable until the constructor body has finished its setup
-                // calls.
-                GC.KeepAlive(this); 
                 initialized_b = true;
             } 
             finally
@@ -91,16 +88,12 @@ namespace ValvoVio
 
         private void DisposeComponents()
         { 
-            IDisposable disposable;
             // The components container may never have been created, since InitializeComponent does
             // not assign it.
             if (this.components != null)
             { 
-                disposable = this.components; 
-                disposable.Dispose(); 
+                this.components.Dispose(); 
             } 
-            // Keeps this instance reachable until the container has been disposed.
-            GC.KeepAlive(this); 
         } 
 
         private void InitializeComponent()

@@ -42,7 +42,7 @@ namespace ValvoVio
         private ComboBox comboBox420VideoIDLabel1;
         private TextBox textBox420VideoIDCode1;
         private CheckBox checkBoxCEA420Native1;
-        private Label CEA420SHortVideoBlockNbr;
+        private Label labelCEA420SHortVideoBlockNbr;
         private MainForm mMainForm_O;
         private int mCEAExtensionIdx_i;
         private int mBlockIdx_i;
@@ -307,8 +307,6 @@ namespace ValvoVio
                     {
                         components.Dispose();
                     }
-                    // Keeps this control reachable until its components have been disposed.
-                    GC.KeepAlive(this);
                 }
                 finally
                 {
@@ -353,7 +351,7 @@ namespace ValvoVio
             this.comboBox420VideoIDLabel1 = new System.Windows.Forms.ComboBox();
             this.textBox420VideoIDCode1 = new System.Windows.Forms.TextBox();
             this.checkBoxCEA420Native1 = new System.Windows.Forms.CheckBox();
-            this.CEA420SHortVideoBlockNbr = new System.Windows.Forms.Label();
+            this.labelCEA420SHortVideoBlockNbr = new System.Windows.Forms.Label();
             this.buttonremoveDesc = new System.Windows.Forms.Button();
             this.buttonAddDesc = new System.Windows.Forms.Button();
             this.groupBoxCEA420ShortVideoDescriptor4.SuspendLayout();
@@ -637,14 +635,14 @@ namespace ValvoVio
             this.checkBoxCEA420Native1.UseVisualStyleBackColor = true;
             this.checkBoxCEA420Native1.CheckedChanged += new System.EventHandler(this.RefreshEDIDStructure);
             //
-            // CEA420SHortVideoBlockNbr
+            // labelCEA420SHortVideoBlockNbr
             //
-            this.CEA420SHortVideoBlockNbr.AutoSize = true;
-            this.CEA420SHortVideoBlockNbr.Location = new System.Drawing.Point(8, 8);
-            this.CEA420SHortVideoBlockNbr.Name = "CEA420SHortVideoBlockNbr";
-            this.CEA420SHortVideoBlockNbr.Size = new System.Drawing.Size(118, 13);
-            this.CEA420SHortVideoBlockNbr.TabIndex = 21;
-            this.CEA420SHortVideoBlockNbr.Text = "YCbCr 4:2:0 Video data";
+            this.labelCEA420SHortVideoBlockNbr.AutoSize = true;
+            this.labelCEA420SHortVideoBlockNbr.Location = new System.Drawing.Point(8, 8);
+            this.labelCEA420SHortVideoBlockNbr.Name = "labelCEA420SHortVideoBlockNbr";
+            this.labelCEA420SHortVideoBlockNbr.Size = new System.Drawing.Size(118, 13);
+            this.labelCEA420SHortVideoBlockNbr.TabIndex = 21;
+            this.labelCEA420SHortVideoBlockNbr.Text = "YCbCr 4:2:0 Video data";
             //
             // buttonremoveDesc
             //
@@ -680,7 +678,7 @@ namespace ValvoVio
             this.Controls.Add(this.groupBoxCEA420ShortVideoDescriptor3);
             this.Controls.Add(this.groupBoxCEA420ShortVideoDescriptor2);
             this.Controls.Add(this.groupBoxCEA420ShortVideoDescriptor1);
-            this.Controls.Add(this.CEA420SHortVideoBlockNbr);
+            this.Controls.Add(this.labelCEA420SHortVideoBlockNbr);
             this.Name = "CEAYcbYcr420";
             this.Size = new System.Drawing.Size(558, 244);
             this.groupBoxCEA420ShortVideoDescriptor4.ResumeLayout(false);
@@ -876,8 +874,6 @@ namespace ValvoVio
                 MessageBox.Show("Video ID Code must be in range of 1 to 127 or in range of 193 to 253", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textBox420VideoIDCode1.Text = "1";
             }
-            // Keeps the control reachable until the handler has returned.
-            GC.KeepAlive(this);
         }
 
         /// <summary>
@@ -927,7 +923,6 @@ namespace ValvoVio
                 MessageBox.Show("Video ID Code must be in range of 1 to 127 or in range of 193 to 253", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textBox420VideoIDCode2.Text = "1";
             }
-            GC.KeepAlive(this);
         }
 
         /// <summary>
@@ -975,7 +970,6 @@ namespace ValvoVio
                 MessageBox.Show("Video ID Code must be in range of 1 to 127 or in range of 193 to 253", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textBox420VideoIDCode3.Text = "1";
             }
-            GC.KeepAlive(this);
         }
 
         /// <summary>
@@ -988,7 +982,6 @@ namespace ValvoVio
             {
                 e.Handled = true;
             }
-            GC.KeepAlive(this);
         }
 
         /// <summary>
@@ -1037,7 +1030,6 @@ namespace ValvoVio
                 MessageBox.Show("Video ID Code must be in range of 1 to 127 or in range of 193 to 253", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textBox420VideoIDCode4.Text = "1";
             }
-            GC.KeepAlive(this);
         }
 
         /// <summary>

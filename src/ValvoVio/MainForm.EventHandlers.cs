@@ -319,11 +319,8 @@ using System.Globalization;
                 {
                     return;
                 }
-                // The parsed unsigned value is stored through an Int32 pointer. The cast keeps the
-                // bit pattern, so 4294967295 goes into the buffer as -1 (0xFFFFFFFF) and
-                // SetIdSerialNumber receives the same 32 bits.
                 UInt32 SerialNumber_UL = Convert.ToUInt32(textBoxSerialNumber.Text);
-                (*(Int32*)mpSerialNumber) = (Int32)SerialNumber_UL;
+                *mpSerialNumber = SerialNumber_UL;
                 Jalrorel.Wrapper.EDIDParser.EDID_Manager.SetIdSerialNumber(mpTable, mpSerialNumber, mTableSize_UL);
                 UpdateHexaViewer(mTableSize_UL);
             }
@@ -338,11 +335,11 @@ using System.Globalization;
                 // read with a dot whatever the system's decimal separator is.
                 if (textBoxGamma.Text == "Not Defined")
                 {
-                    (*(Single*)mpGamma_f) = 0.0f;
+                    *mpGamma_f = 0.0f;
                 }
                 else
                 {
-                    (*(Single*)mpGamma_f) = System.Convert.ToSingle(textBoxGamma.Text, new CultureInfo("en-US"));
+                    *mpGamma_f = System.Convert.ToSingle(textBoxGamma.Text, new CultureInfo("en-US"));
                 }
 
                 int result = Jalrorel.Wrapper.EDIDParser.EDID_Manager.SetGamma(mpTable, mpGamma_f, mTableSize_UL);
@@ -480,8 +477,6 @@ using System.Globalization;
                     textBoxSerialNumber.Text = "0";
                     e.Cancel = true;
                 }
-                // GC.KeepAlive only keeps the form reachable up to this call; it changes no state.
-                GC.KeepAlive(this);
             }
             private void textBoxYear_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -505,7 +500,6 @@ using System.Globalization;
                     e.Cancel = true;
 
                 }
-                GC.KeepAlive(this);
             }
             private void textBoxWeek_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -533,7 +527,6 @@ using System.Globalization;
                     e.Cancel = true;
 
                 }
-                GC.KeepAlive(this);
             }
 
             private void textBoxManuID_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
@@ -545,7 +538,6 @@ using System.Globalization;
                     textBoxManuID.Text = "AAA";
                     e.Cancel = true;
                 }
-                GC.KeepAlive(this);
             }
             private void textBoxProdID_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -556,7 +548,6 @@ using System.Globalization;
                     textBoxProdID.Text = "0000";
                     e.Cancel = true;
                 }
-                GC.KeepAlive(this);
             }
             private void Gamma_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -572,7 +563,6 @@ using System.Globalization;
                 }
                 if (tempTexBox.Text.Equals("Not Defined"))
                 {
-                    GC.KeepAlive(this);
                     return;
                 }
 
@@ -598,7 +588,6 @@ using System.Globalization;
                     tempTexBox.Text = "1.00";
                     e.Cancel = true;
                 }
-                GC.KeepAlive(this);
             }
             private void textBoxHSize_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -622,7 +611,6 @@ using System.Globalization;
                     e.Cancel = true;
 
                 }
-                GC.KeepAlive(this);
             }
             private void textBoxVSize_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -644,19 +632,17 @@ using System.Globalization;
                     textBoxVSize.Text = "1";
                     e.Cancel = true;
                 }
-                GC.KeepAlive(this);
             }
 
             private void textBoxAspectRatio_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
-                Boolean Landscape = true;
                 try
                 {
                     Double AspectRatio = Convert.ToDouble(textBoxAspectRatio.Text, new CultureInfo("en-US"));
                     // Landscape and portrait use different ranges: 1.00 to 3.54 when landscape is
                     // checked, 0.28 to 0.99 otherwise. A rejected value resets to the lower bound
                     // of the active range.
-                    if (radioButtonLandscape.Checked == Landscape)
+                    if (radioButtonLandscape.Checked)
                     {
                         if (AspectRatio > 3.54 || AspectRatio < 1)
                         {
@@ -680,7 +666,6 @@ using System.Globalization;
                     e.Cancel = true;
 
                 }
-                GC.KeepAlive(this);
             }
             private void Chromaticity_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -704,7 +689,6 @@ using System.Globalization;
                     tempTextBox.Text = "0.000";
                     e.Cancel = true;
                 }
-                GC.KeepAlive(this);
             }
             private void HActive_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -732,7 +716,6 @@ using System.Globalization;
                     thisTB.Text = "256";
                     e.Cancel = true;
                 }
-                GC.KeepAlive(this);
             }
 
 
@@ -761,7 +744,6 @@ using System.Globalization;
                     thisTB.Text = "60";
                     e.Cancel = true;
                 }
-                GC.KeepAlive(this);
             }
             private void textBoxPxlClk_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -785,7 +767,6 @@ using System.Globalization;
                     textBoxPxlClk.Text = "1.00";
                     e.Cancel = true;
                 }
-                GC.KeepAlive(this);
             }
             private void textBoxHActPxl_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -807,7 +788,6 @@ using System.Globalization;
                     textBoxHActPxl.Text = "0";
                     e.Cancel = true;
                 }
-                GC.KeepAlive(this);
             }
             private void textBoxVActPxl_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -827,7 +807,6 @@ using System.Globalization;
                     textBoxVActPxl.Text = "0";
                     e.Cancel = true;
                 }
-                GC.KeepAlive(this);
             }
             private void textBoxHBlank_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -847,7 +826,6 @@ using System.Globalization;
                     textBoxHBlank.Text = "0";
                     e.Cancel = true;
                 }
-                GC.KeepAlive(this);
             }
             private void textBoxVBlank_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -867,7 +845,6 @@ using System.Globalization;
                     textBoxVBlank.Text = "0";
                     e.Cancel = true;
                 }
-                GC.KeepAlive(this);
             }
             private void textBoxHFPorch_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -888,7 +865,6 @@ using System.Globalization;
                     textBoxHFPorch.Text = "0";
                     e.Cancel = true;
                 }
-                GC.KeepAlive(this);
             }
             private void textBoxVFPorch_Validating(System.Object sender, System.ComponentModel.CancelEventArgs e)
             {
@@ -910,7 +886,6 @@ using System.Globalization;
                     textBoxVFPorch.Text = "0";
                     e.Cancel = true;
                 }
-                GC.KeepAlive(this);
             }
         }
     }

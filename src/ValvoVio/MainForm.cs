@@ -217,7 +217,6 @@ namespace ValvoVio
                     i_ctrl = i_ctrl + 1;
                 } while (i_ctrl < mTableSize_UL);
             }
-            GC.KeepAlive(this);
         }
 
         /// <summary>
@@ -415,7 +414,6 @@ namespace ValvoVio
                     i_ctrl = i_ctrl + 1;
                 } while (i_ctrl < mSavedTableSize_UL);
             }
-            GC.KeepAlive(this);
         }
 
         /// <summary>
@@ -425,18 +423,17 @@ namespace ValvoVio
         /// </summary>
         unsafe public void RefreshDetailedTiming()
         {
-            bool b_true = true;
             // The event flag is set while radio buttons are changed from code, and cleared at the
             // end by EnableEvent.
             DisableEvent();
-            if (radioButtonBlock1.Checked == b_true)
+            if (radioButtonBlock1.Checked)
             {
                 // The type radio is set first, then radioButtonDummy, then the fields are printed.
                 radioButtonDetTiming.Checked = true;
                 radioButtonDummy.Checked = true;
                 PrintDetailedTiming(1);
             }
-            else if (radioButtonBlock2.Checked == b_true)
+            else if (radioButtonBlock2.Checked)
             {
                 // The block type is read for block 2 because block 1 is always a timing.
                 if (Module1.GetBlockType(mpTable, 2) == 0)
@@ -451,7 +448,7 @@ namespace ValvoVio
                     PrintDisplayDescriptor(2);
                 }
             }
-            else if (radioButtonBlock3.Checked == b_true)
+            else if (radioButtonBlock3.Checked)
             {
                 if (Module1.GetBlockType(mpTable, 3) == 0)
                 {
@@ -502,15 +499,14 @@ namespace ValvoVio
         /// </summary>
         public void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            bool b_true = true;
-            if (mModif == b_true)
+            if (mModif)
             {
                 DialogResult dialogResult = MessageBox.Show("Would you like to save changes?", "Information", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information);
                 if (dialogResult != DialogResult.Cancel)
                 {
                     if (dialogResult == DialogResult.Yes)
                     {
-                        if(this.Validate() == b_true)
+                        if(this.Validate())
                         {
                             // A true result from SaveEDID cancels the close.
                             if (SaveEDID(false))
@@ -527,7 +523,6 @@ namespace ValvoVio
                     e.Cancel = true;
                 }
             }
-            GC.KeepAlive(this);
         }
 
         private void hexaViewerToolStripMenuItem_Click(object sender, EventArgs e)
@@ -538,7 +533,6 @@ namespace ValvoVio
                 toolStripButtonHexaViewer.Checked = true;
             else
                 toolStripButtonHexaViewer.Checked = false;
-            GC.KeepAlive(this);
         }
 
         private void toolStripButtonSave_Click(object sender, EventArgs e)
@@ -560,14 +554,12 @@ namespace ValvoVio
         private void exitToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Application.Exit();
-            GC.KeepAlive(this);
         }
 
         private void aboutValvoVioToolStripMenuItem_Click(object sender, EventArgs e)
         {
             About mAbout = new About();
             mAbout.ShowDialog();
-            GC.KeepAlive(this);
         }
 
         private void helpToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -581,7 +573,6 @@ namespace ValvoVio
             {
                 MessageBox.Show("E-EDID Editor.chm could not be found in " + AppDomain.CurrentDomain.BaseDirectory + @"..\Doc\E-EDID Editor.chm", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            GC.KeepAlive(this);
         }
 
         /// <summary>
@@ -590,8 +581,7 @@ namespace ValvoVio
         /// </summary>
         private void hexa_control_KeyPress(object sender, KeyPressEventArgs e)
         {
-            bool b_true = true;
-            if (Char.IsDigit(e.KeyChar) != b_true && Char.IsControl(e.KeyChar) != b_true)
+            if (!Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar))
             {
                 // A letter outside both ranges is rejected. For example, 'G' is 71 and is blocked.
                 if ((e.KeyChar <= 64 || e.KeyChar >= 71) && (e.KeyChar <= 96 || e.KeyChar >= 103))
@@ -599,39 +589,32 @@ namespace ValvoVio
                     e.Handled = true;
                 }
             }
-            GC.KeepAlive(this);
         }
 
         private void digit_control_KeyPress(object sender, KeyPressEventArgs e)
         {
-            bool b_true = true;
-            if (Char.IsDigit(e.KeyChar) != b_true && Char.IsControl(e.KeyChar) != b_true)
+            if (!Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar))
             {
                 e.Handled = true;
             }
-            GC.KeepAlive(this);
         }
 
         private void digit_coma_control_KeyPress(object sender, KeyPressEventArgs e)
         {
             char decimalPT = '.';
-            bool b_true = true;
             //accept only digits, control keys or decimal points
-            if (Char.IsDigit(e.KeyChar) != b_true && Char.IsControl(e.KeyChar) != b_true && e.KeyChar != decimalPT)
+            if (!Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar) && e.KeyChar != decimalPT)
             {
                 e.Handled = true;
             }
-            GC.KeepAlive(this);
         }
 
         private void letter_control_KeyPress(object sender, KeyPressEventArgs e)
         {
-            bool b_true = true;
-            if (Char.IsLetter(e.KeyChar) != b_true && Char.IsControl(e.KeyChar) != b_true)
+            if (!Char.IsLetter(e.KeyChar) && !Char.IsControl(e.KeyChar))
             {
                 e.Handled = true;
             }
-            GC.KeepAlive(this);
         }
 
         /// <summary>
@@ -640,22 +623,21 @@ namespace ValvoVio
         /// </summary>
         private void radioButtonDetTiming_CheckedChanged(object sender, EventArgs e)
         {
-            bool b_true = true;
             // This defaults to block 1 if no block radio is checked.
             int i_block = 1;
-            if (radioButtonBlock1.Checked == b_true)
+            if (radioButtonBlock1.Checked)
                 i_block = 1;
-            else if (radioButtonBlock2.Checked == b_true)
+            else if (radioButtonBlock2.Checked)
                 i_block = 2;
-            else if (radioButtonBlock3.Checked == b_true)
+            else if (radioButtonBlock3.Checked)
                 i_block = 3;
-            else if (radioButtonBlock4.Checked == b_true)
+            else if (radioButtonBlock4.Checked)
                 i_block = 4;
 
             groupBoxBlockDisplayDescr.Text = "Block " + i_block + " -  Display Descriptor";
             groupBoxBlockDetailedTiming.Text = "Block " + i_block + " -  Preferred Timing mode";
 
-            if (radioButtonDetTiming.Checked == b_true)
+            if (radioButtonDetTiming.Checked)
             {
                 groupBoxBlockDetailedTiming.Visible = true;
                 groupBoxBlockDisplayDescr.Visible = false;
@@ -698,48 +680,47 @@ namespace ValvoVio
         /// </summary>
         private void radioButtonDisplayBlock_CheckedChanged(object sender, EventArgs e)
         {
-            bool b_true = true;
-            if (radioButtonSerialNumber.Checked == b_true)
+            if (radioButtonSerialNumber.Checked)
                 groupBoxSerialNumber.Visible = true;
             else
                 groupBoxSerialNumber.Visible = false;
 
-            if (radioButtonDataString.Checked == b_true)
+            if (radioButtonDataString.Checked)
                 groupBoxDataString.Visible = true;
             else
                 groupBoxDataString.Visible = false;
 
-            if (radioButtonRangeLimit.Checked == b_true)
+            if (radioButtonRangeLimit.Checked)
                 groupBoxDisplRangeLimits.Visible = true;
             else
                 groupBoxDisplRangeLimits.Visible = false;
 
-            if (radioButtonProdName.Checked == b_true)
+            if (radioButtonProdName.Checked)
                 groupBoxProductName.Visible = true;
             else
                 groupBoxProductName.Visible = false;
 
-            if (radioButtonColorPoint.Checked == b_true)
+            if (radioButtonColorPoint.Checked)
                 groupBoxColorPoint.Visible = true;
             else
                 groupBoxColorPoint.Visible = false;
 
-            if (radioButtonSTD.Checked == b_true)
+            if (radioButtonSTD.Checked)
                 groupBoxStandardTimings2.Visible = true;
             else
                 groupBoxStandardTimings2.Visible = false;
 
-            if (radioButtonColorManag.Checked == b_true)
+            if (radioButtonColorManag.Checked)
                 groupBoxColorManagement.Visible = true;
             else
                 groupBoxColorManagement.Visible = false;
 
-            if (radioButtonCVT.Checked == b_true)
+            if (radioButtonCVT.Checked)
                 groupBoxCVTCodes.Visible = true;
             else
                 groupBoxCVTCodes.Visible = false;
 
-            if (radioButtonESTIII.Checked == b_true)
+            if (radioButtonESTIII.Checked)
                 groupBoxEstablTIII.Visible = true;
             else
                 groupBoxEstablTIII.Visible = false;
@@ -753,8 +734,7 @@ namespace ValvoVio
         /// </summary>
         private void HexaViewer_CheckedChanged(object sender, EventArgs e)
         {
-            bool b_true = true;
-            if (toolStripButtonHexaViewer.Checked == b_true)
+            if (toolStripButtonHexaViewer.Checked)
             {
                 hexaViewerToolStripMenuItem.Checked = true;
                 groupBoxOriginalRaw.Visible = true;
@@ -797,8 +777,7 @@ namespace ValvoVio
         /// </summary>
         private void radioButtonHVSize_CheckedChanged(object sender, EventArgs e)
         {
-            bool b_true = true;
-            if (radioButtonHVSize.Checked == b_true)
+            if (radioButtonHVSize.Checked)
             {
                 //Enable/Disable HSize and VSize panels
                 groupBoxHVSize.Enabled = true;
@@ -815,9 +794,8 @@ namespace ValvoVio
 
         private void radioButtonLandscape_CheckedChanged(object sender, EventArgs e)
         {
-            bool b_true = true;
             // These are fixed aspect ratio texts: "1.00" for landscape and "0.28" otherwise.
-            if (radioButtonLandscape.Checked == b_true)
+            if (radioButtonLandscape.Checked)
             {
                 textBoxAspectRatio.Text = "1.00";
             }
@@ -834,8 +812,7 @@ namespace ValvoVio
         /// </summary>
         private void checkBoxEnable_CheckedChanged(object sender, EventArgs e)
         {
-            bool b_true = true;
-            if (checkBoxEnable.Checked == b_true)
+            if (checkBoxEnable.Checked)
             {
                 panelSTD1.Enabled = true;
             }
@@ -853,8 +830,7 @@ namespace ValvoVio
 
         private void checkBoxEnable1_CheckedChanged(object sender, EventArgs e)
         {
-            bool b_true = true;
-            if (checkBoxEnable1.Checked == b_true)
+            if (checkBoxEnable1.Checked)
             {
                 panelSTD2.Enabled = true;
             }
@@ -871,8 +847,7 @@ namespace ValvoVio
 
         private void checkBoxEnable2_CheckedChanged(object sender, EventArgs e)
         {
-            bool b_true = true;
-            if (checkBoxEnable2.Checked == b_true)
+            if (checkBoxEnable2.Checked)
             {
                 panelSTD3.Enabled = true;
             }
@@ -888,8 +863,7 @@ namespace ValvoVio
 
         private void checkBoxEnable3_CheckedChanged(object sender, EventArgs e)
         {
-            bool b_true = true;
-            if (checkBoxEnable3.Checked == b_true)
+            if (checkBoxEnable3.Checked)
             {
                 panelSTD4.Enabled = true;
             }
@@ -905,8 +879,7 @@ namespace ValvoVio
 
         private void checkBoxEnable4_CheckedChanged(object sender, EventArgs e)
         {
-            bool b_true = true;
-            if (checkBoxEnable4.Checked == b_true)
+            if (checkBoxEnable4.Checked)
             {
                 panelSTD5.Enabled = true;
             }
@@ -921,8 +894,7 @@ namespace ValvoVio
         }
         private void checkBoxEnable5_CheckedChanged(object sender, EventArgs e)
         {
-            bool b_true = true;
-            if (checkBoxEnable5.Checked == b_true)
+            if (checkBoxEnable5.Checked)
             {
                 panelSTD6.Enabled = true;
             }
