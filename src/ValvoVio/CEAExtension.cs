@@ -524,19 +524,14 @@ namespace ValvoVio
                 tabControlCEA.TabPages[e.Index].Name.Contains("DisplayIDTypeXTabPage"))
             {
 
-                // Rectangle is a struct, so this copy leaves the event's bounds untouched.
-                Rectangle paddedBounds = e.Bounds;
-                paddedBounds = e.Bounds;
                 // The mark sits 11 px left of the tab's right edge. Any hit test for closing must
                 // use the same strip if this offset changes.
-                e.Graphics.DrawString("x", e.Font, Brushes.Black, paddedBounds.Right - 11, paddedBounds.Top);
+                e.Graphics.DrawString("x", e.Font, Brushes.Black, e.Bounds.Right - 11, e.Bounds.Top);
             }
 
-            Rectangle boundsR = e.Bounds;
-            Rectangle bounds = e.Bounds;
             // Text must be drawn for every tab, closable or not, because owner drawing leaves tabs
             // blank otherwise. The 7 px left inset keeps it clear of the tab edge.
-            e.Graphics.DrawString(tabControlCEA.TabPages[e.Index].Text, e.Font, Brushes.Black, bounds.Left + 7, boundsR.Top + 4);
+            e.Graphics.DrawString(tabControlCEA.TabPages[e.Index].Text, e.Font, Brushes.Black, e.Bounds.Left + 7, e.Bounds.Top + 4);
             e.DrawFocusRectangle();
         }
     }

@@ -452,7 +452,7 @@ namespace ValvoVio
             decimal value;
             if (iIndex != iNbItem)
             {
-                value = (decimal)mVICListVideoFormats_array[iIndex].VIC;
+                value = mVICListVideoFormats_array[iIndex].VIC;
                 // Setting the spin box raises its ValueChanged handler, which selects the same
                 // combo index again. WinForms raises no event when SelectedIndex is set to its
                 // current value, so the two handlers do not loop.
@@ -493,12 +493,12 @@ namespace ValvoVio
                     MessageBox.Show("Video ID Code must be in range of 1 to 127 or in range of 193 to 253", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // Setting the value from inside its own ValueChanged handler runs this handler
                     // again with 1, which is accepted.
-                    numericUpDownVIC.Value = (decimal)iDefaultValue;
+                    numericUpDownVIC.Value = iDefaultValue;
                 }
                 else if (value >= 128 && value <= 192)
                 {
                     MessageBox.Show("Invalid VIC", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    numericUpDownVIC.Value = (decimal)iDefaultValue;
+                    numericUpDownVIC.Value = iDefaultValue;
                 }
                 else if (value <= 219)
                 {
@@ -514,7 +514,7 @@ namespace ValvoVio
             catch (Exception)
             {
                 MessageBox.Show("Video ID Code must be in range of 1 to 127 or in range of 193 to 253", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                numericUpDownVIC.Value = (decimal)iDefaultValue;
+                numericUpDownVIC.Value = iDefaultValue;
             }
         }
 
@@ -575,14 +575,14 @@ namespace ValvoVio
                     // After RemoveAt, the entries above the removed one keep their indexes, so
                     // inserting at iSelIndex_i - 1 puts the item directly above its old neighbour.
                     // For example, [5, 16, 31] with index 2 selected becomes [5, 31, 16].
-                    mVFPList_O.Insert(iSelIndex_i - 1, (int)b);
+                    mVFPList_O.Insert(iSelIndex_i - 1, b);
 
 
                     // The display text is moved as it stands rather than rebuilt from the code, so
                     // it keeps the wording it was added with.
                     s = (string)listBoxVFPDB.Items[iSelIndex_i];
                     listBoxVFPDB.Items.RemoveAt(iSelIndex_i);
-                    listBoxVFPDB.Items.Insert(iSelIndex_i - 1, (object)s);
+                    listBoxVFPDB.Items.Insert(iSelIndex_i - 1, s);
                     // Selection follows the moved row, so repeated clicks keep moving the same
                     // entry.
                     listBoxVFPDB.SelectedIndex = iSelIndex_i - 1;
@@ -626,11 +626,11 @@ namespace ValvoVio
                     // After RemoveAt the list is one shorter, so inserting at iSelIndex_i + 1 is
                     // valid even for the second-to-last row. For example, [5, 16, 31] with index 1
                     // selected becomes [5, 31, 16].
-                    mVFPList_O.Insert(iSelIndex_i + 1, (int)b);
+                    mVFPList_O.Insert(iSelIndex_i + 1, b);
 
                     s = (string)listBoxVFPDB.Items[iSelIndex_i];
                     listBoxVFPDB.Items.RemoveAt(iSelIndex_i);
-                    listBoxVFPDB.Items.Insert(iSelIndex_i + 1, (object)s);
+                    listBoxVFPDB.Items.Insert(iSelIndex_i + 1, s);
                     // Selection follows the moved row, so repeated clicks keep moving the same
                     // entry down.
                     listBoxVFPDB.SelectedIndex = iSelIndex_i + 1;

@@ -43,33 +43,24 @@ namespace ValvoVio
 			string[] subHardwareNames;
 			string hrdName;
 			string[] hardwareNames;
-			int length;
 			int i;
-			string[] array = null;
-			RegistryKey localMachineRegistry;
-			string[] tempStringTable;
 			InitializeComponent();
 			Extracted = false;
-			tempStringTable = null;
 			try
 			{
 				// If any key in this chain is missing, the next OpenSubKey call throws on null.
 				// The catch below reports it and cancels the dialog.
-				localMachineRegistry = Registry.LocalMachine.OpenSubKey("SYSTEM", writable: false).OpenSubKey("CurrentControlSet", writable: false).OpenSubKey("Enum", writable: false)
+				RegKeyDisplays = Registry.LocalMachine.OpenSubKey("SYSTEM", writable: false).OpenSubKey("CurrentControlSet", writable: false).OpenSubKey("Enum", writable: false)
 					.OpenSubKey("DISPLAY", writable: false);
-				RegKeyDisplays = localMachineRegistry;
-				tempStringTable = localMachineRegistry.GetSubKeyNames();
+				hardwareNames = RegKeyDisplays.GetSubKeyNames();
 				// Extract stays disabled unless at least one row is added, so Extract never reads
 				// a selection from an empty grid.
 				buttonExtract.Enabled = false;
-				hardwareNames = tempStringTable;
-				length = hardwareNames.Length;
-				for (i = 0; i < length; i++)
+				for (i = 0; i < hardwareNames.Length; i++)
 				{
 					hrdName = hardwareNames[i];
 					if (string.Compare(hrdName, "Default_Monitor") != 0)
 					{
-						mfg = null;
 						// Only the first instance subkey is read. A hardware key that cannot be
 						// opened or has no instances is not listed.
 						subHardwareNames = RegKeyDisplays.OpenSubKey(hrdName, writable: false)?.GetSubKeyNames();
@@ -94,8 +85,7 @@ namespace ValvoVio
 							{
 								deviceDesc = deviceDesc.Remove(0, deviceDesc.IndexOf(";") + 1);
 							}
-							array = new string[3] { hrdName, mfg, deviceDesc };
-							dataGridViewRegistry.Rows.Add(array);
+							dataGridViewRegistry.Rows.Add(new string[3] { hrdName, mfg, deviceDesc });
 							buttonExtract.Enabled = true;
 						}
 					}
@@ -112,10 +102,9 @@ namespace ValvoVio
 
 		private void DisposeComponents()
 		{
-			Container container = components;
-			if (container != null)
+			if (components != null)
 			{
-				container.Dispose();
+				components.Dispose();
 			}
 		}
 
@@ -230,9 +219,8 @@ namespace ValvoVio
 			{
 				// MultiSelect is off, so at most one row is selected. Cell 0 holds the hardware
 				// ID.
-				string selectedHardware = dataGridViewRegistry.SelectedRows[0].Cells[0].Value.ToString();
-				DisplaySelected = selectedHardware;
-				string[] subHardware = RegKeyDisplays.OpenSubKey(selectedHardware, writable: false).GetSubKeyNames();
+				DisplaySelected = dataGridViewRegistry.SelectedRows[0].Cells[0].Value.ToString();
+				string[] subHardware = RegKeyDisplays.OpenSubKey(DisplaySelected, writable: false).GetSubKeyNames();
 				// Reads the EDID value under the same first instance that supplied the listed
 				// name.
 				Table = (byte[])RegKeyDisplays.OpenSubKey(DisplaySelected, writable: false).OpenSubKey(subHardware[0], writable: false).OpenSubKey("Device Parameters", writable: false)

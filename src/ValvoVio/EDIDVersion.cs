@@ -35,10 +35,9 @@ namespace ValvoVio
 
 		private void DisposeComponents()
 		{
-			Container container = components;
-			if (container != null)
+			if (components != null)
 			{
-				container.Dispose();
+				components.Dispose();
 			}
 		}
 
