@@ -92,15 +92,15 @@ internal partial class VideoMasterDll : IDisposable
 	{
 		return RxIdx_i switch
 		{
-			0 => 0u, 
-			1 => 1u, 
-			2 => 9u, 
-			3 => 10u, 
-			4 => 20u, 
-			5 => 21u, 
-			6 => 22u, 
-			7 => 23u, 
-			_ => 0u, 
+			0 => (uint)_VHD_STREAMTYPE.VHD_ST_RX0, 
+			1 => (uint)_VHD_STREAMTYPE.VHD_ST_RX1, 
+			2 => (uint)_VHD_STREAMTYPE.VHD_ST_RX2, 
+			3 => (uint)_VHD_STREAMTYPE.VHD_ST_RX3, 
+			4 => (uint)_VHD_STREAMTYPE.VHD_ST_RX4, 
+			5 => (uint)_VHD_STREAMTYPE.VHD_ST_RX5, 
+			6 => (uint)_VHD_STREAMTYPE.VHD_ST_RX6, 
+			7 => (uint)_VHD_STREAMTYPE.VHD_ST_RX7, 
+			_ => (uint)_VHD_STREAMTYPE.VHD_ST_RX0, 
 		};
 	}
 
@@ -108,15 +108,15 @@ internal partial class VideoMasterDll : IDisposable
 	{
 		return TxIdx_i switch
 		{
-			0 => 2u, 
-			1 => 3u, 
-			2 => 11u, 
-			3 => 12u, 
-			4 => 33u, 
-			5 => 34u, 
-			6 => 35u, 
-			7 => 36u, 
-			_ => 2u, 
+			0 => (uint)_VHD_STREAMTYPE.VHD_ST_TX0, 
+			1 => (uint)_VHD_STREAMTYPE.VHD_ST_TX1, 
+			2 => (uint)_VHD_STREAMTYPE.VHD_ST_TX2, 
+			3 => (uint)_VHD_STREAMTYPE.VHD_ST_TX3, 
+			4 => (uint)_VHD_STREAMTYPE.VHD_ST_TX4, 
+			5 => (uint)_VHD_STREAMTYPE.VHD_ST_TX5, 
+			6 => (uint)_VHD_STREAMTYPE.VHD_ST_TX6, 
+			7 => (uint)_VHD_STREAMTYPE.VHD_ST_TX7, 
+			_ => (uint)_VHD_STREAMTYPE.VHD_ST_TX0, 
 		};
 	}
 

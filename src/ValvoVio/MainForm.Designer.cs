@@ -42,40 +42,40 @@ namespace ValvoVio
             /* Delete unmanaged structure */
             if ( mpTable != null )
             {
-                Module1.Free((void*)mpTable);
+                Module1.Free(mpTable);
                 mpTable = null;
             }
-            Module1.delete((void*)mpEDIDStruct_X, 2ul);
+            Module1.delete(mpEDIDStruct_X, 2ul);
             mpEDIDStruct_X					= null;
-            Module1.Free((void*)mpIdManuName_c);
+            Module1.Free(mpIdManuName_c);
             mpIdManuName_c					= null;
-            Module1.Free((void*)mpIdProductCode_c);
+            Module1.Free(mpIdProductCode_c);
             mpIdProductCode_c				= null;
-            Module1.delete((void*)mpSerialNumber, sizeof(uint));
+            Module1.delete(mpSerialNumber, sizeof(uint));
             mpSerialNumber					= null;
-            Module1.delete((void*)mpManuTime_X, 8ul);
+            Module1.delete(mpManuTime_X, 8ul);
             mpManuTime_X					= null;
-            Module1.delete((void*)mpVideoInput_X, 36ul);
+            Module1.delete(mpVideoInput_X, 36ul);
             mpVideoInput_X					= null;
-            Module1.delete((void*)mpGamma_f, sizeof(float));
+            Module1.delete(mpGamma_f, sizeof(float));
             mpGamma_f						= null;
-            Module1.delete((void*)mpScreenSize_X, 12ul);
+            Module1.delete(mpScreenSize_X, 12ul);
             mpScreenSize_X					= null;
-            Module1.delete((void*)mpFeatureSupport_X, 32ul);
+            Module1.delete(mpFeatureSupport_X, 32ul);
             mpFeatureSupport_X				= null;
-            Module1.delete((void*)mpChromaPoint_X, 16ul);
+            Module1.delete(mpChromaPoint_X, 16ul);
             mpChromaPoint_X					= null;
-            Module1.delete((void*)mpEstablTimings_X, 68ul);
+            Module1.delete(mpEstablTimings_X, 68ul);
             mpEstablTimings_X				= null;
-            Module1.Free((void*)mpStandardTimings_X);
+            Module1.Free(mpStandardTimings_X);
             mpStandardTimings_X				= null;
-            Module1.delete((void*)mpDetailedTiming_X, 52ul);
+            Module1.delete(mpDetailedTiming_X, 52ul);
             mpDetailedTiming_X				= null;
-            Module1.delete((void*)mpDisplayDescriptor_X, 532ul);
+            Module1.delete(mpDisplayDescriptor_X, 532ul);
             mpDisplayDescriptor_X			= null;
             if (mpCEAExtensionTable_X != null)
             {
-                Module1.Free((void*)mpCEAExtensionTable_X);
+                Module1.Free(mpCEAExtensionTable_X);
                 mpCEAExtensionTable_X		= null;
             }
         }
