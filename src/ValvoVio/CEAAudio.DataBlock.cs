@@ -29,7 +29,7 @@ namespace ValvoVio
         /// </summary>
         public void RefreshEDIDStructure(object sender, EventArgs e)
         {
-            if (mEvenDisabled_b || comboBoxAudioFormat.SelectedIndex < 0)
+            if (mEventDisabled_b || comboBoxAudioFormat.SelectedIndex < 0)
             {
                 return;
             }
@@ -70,7 +70,7 @@ namespace ValvoVio
 
         public void RefreshControlsValues()
         {
-            if (mEvenDisabled_b)
+            if (mEventDisabled_b)
             {
                 return;
             }

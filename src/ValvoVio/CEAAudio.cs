@@ -31,7 +31,7 @@ namespace ValvoVio
         private ToolTip mtoolTipHexa;
         private MainForm mMainForm_O;
         private int mBlockIdx_i;
-        private bool mEvenDisabled_b;
+        private bool mEventDisabled_b;
         CEAExtension mCEAExtension_O;
         private System.Windows.Forms.Button buttonAddDesc;
         private System.Windows.Forms.Button buttonremoveDesc;
@@ -68,7 +68,7 @@ namespace ValvoVio
             mtoolTipHexa = toolTipHexa;
             mMainForm_O = MainForm_O;
             mBlockIdx_i = BlockIdx_i;
-            mEvenDisabled_b = false;
+            mEventDisabled_b = false;
             mCEAExtension_O = CEAExtension_O;
 
             InitializeComponent();
@@ -681,17 +681,17 @@ namespace ValvoVio
 
         /// <summary>
         /// Only sets a flag and does not detach any handler. Each handler has to test
-        /// mEvenDisabled_b itself to be muted.
+        /// mEventDisabled_b itself to be muted.
         /// </summary>
         private void DisableEvent()
         {
-            mEvenDisabled_b = true;
+            mEventDisabled_b = true;
 
         }
 
         private void EnableEvent()
         {
-            mEvenDisabled_b = false;
+            mEventDisabled_b = false;
 
         }
 

@@ -17,7 +17,7 @@ namespace ValvoVio
 
         public void RefreshEDIDStructure(object sender, EventArgs e)
         {
-            if (mEvenDisabled_b)
+            if (mEventDisabled_b)
             {
                 return;
             }

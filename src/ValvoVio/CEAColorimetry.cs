@@ -30,7 +30,7 @@ namespace ValvoVio
         private GroupBox groupBoxMetadata; 
         private int mBlockIdx_i; 
         private int mCEAExtensionIdx_i; 
-        private bool mEvenDisabled_b; 
+        private bool mEventDisabled_b; 
         private CEAExtension mCEAExtension_O; 
         private Container components;
         private CheckBox checkBoxICtCp;
@@ -50,7 +50,7 @@ namespace ValvoVio
             this.mBlockIdx_i = BlockIdx_i; 
             // Starts with change handling allowed; DisableEvent and EnableEvent only toggle this
             // flag and do not detach any CheckedChanged handler.
-            this.mEvenDisabled_b = false; 
+            this.mEventDisabled_b = false; 
             this.mCEAExtension_O = CEAExtension_O; 
             bool initialized_b = false;
             try
@@ -342,12 +342,12 @@ namespace ValvoVio
         /// </summary>
         private void DisableEvent()
         { 
-            this.mEvenDisabled_b = true; 
+            this.mEventDisabled_b = true; 
         } 
 
         private void EnableEvent()
         { 
-            this.mEvenDisabled_b = false; 
+            this.mEventDisabled_b = false; 
         } 
 
         [HandleProcessCorruptedStateExceptions]

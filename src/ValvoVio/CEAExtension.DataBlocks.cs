@@ -135,7 +135,7 @@ namespace ValvoVio
         /// </summary>
         public bool RefreshEDIDStructure()
         {
-            if (mEvenDisabled_b)
+            if (mEventDisabled_b)
             {
                 return true;
             }

@@ -13,7 +13,7 @@ namespace ValvoVio
         /// <summary>
         /// When true, version radio clicks are ignored. It starts false in the constructor.
         /// </summary>
-        bool mEvenDisabled_b;
+        bool mEventDisabled_b;
 
         private System.ComponentModel.IContainer components = null;
         private GroupBox groupBoxCEADetailedTiming;
@@ -49,7 +49,7 @@ namespace ValvoVio
             mCEAExtensionIdx_i = CEAExtensionIdx_i;
             mtoolTipHexa = toolTipHexa;
             mMainForm_O = MainForm_O;
-            mEvenDisabled_b = false;
+            mEventDisabled_b = false;
             InitializeComponent();
 
             mtoolTipHexa.SetToolTip(this.buttonRemoveDTDesc, "Remove Detailed Timings Descriptor");
@@ -472,7 +472,7 @@ namespace ValvoVio
         /// </summary>
         private void radioButtonCEAV1_Click(object sender, EventArgs e)
         {
-            if (!mEvenDisabled_b)
+            if (!mEventDisabled_b)
             {
                 RefreshEDIDStructure(sender, e);
                 RefreshControlsValue();
@@ -485,12 +485,12 @@ namespace ValvoVio
         /// </summary>
         private void DisableEvent()
         {
-            mEvenDisabled_b = true;
+            mEventDisabled_b = true;
         }
 
         private void EnableEvent()
         {
-            mEvenDisabled_b = false;
+            mEventDisabled_b = false;
         }
 
         private void tabControlCEA_DrawItem(object sender, DrawItemEventArgs e)

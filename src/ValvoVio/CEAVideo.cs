@@ -17,7 +17,7 @@ namespace ValvoVio
         private ToolTip     mtoolTipHexa;               // ToolTip for edit hexa box
         private MainForm    mMainForm_O;                // form pointer
         private int         mBlockIdx_i;                // data block index
-        private bool        mEvenDisabled_b;            // enabling/disabling events
+        private bool        mEventDisabled_b;            // enabling/disabling events
         /// <summary>
         /// Kept for the lifetime of the control, along with the main form and the tooltip passed to
         /// the constructor.
@@ -209,7 +209,7 @@ namespace ValvoVio
             mtoolTipHexa = toolTipHexa;
             mMainForm_O = MainForm_O;
             mBlockIdx_i = BlockIdx_i;
-            mEvenDisabled_b = false;
+            mEventDisabled_b = false;
             mCEAExtension_O = CEAExtension_O;            
             
             try
@@ -598,12 +598,12 @@ namespace ValvoVio
         {
             // The name says "Even", but the flag gates events. Only this pair of methods writes to
             // it in this file.
-            mEvenDisabled_b = true;
+            mEventDisabled_b = true;
         }
 
         private void EnableEvent()
         {
-            mEvenDisabled_b = false;
+            mEventDisabled_b = false;
         }
 
         #endregion

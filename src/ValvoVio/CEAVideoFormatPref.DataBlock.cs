@@ -11,7 +11,7 @@ namespace ValvoVio
         /// </summary>
         public void RefreshEDIDStructure(object sender, EventArgs e)
         {
-            if (mEvenDisabled_b)
+            if (mEventDisabled_b)
             {
                 return;
             }

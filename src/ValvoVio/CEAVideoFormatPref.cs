@@ -27,7 +27,7 @@ namespace ValvoVio
         private ToolTip mtoolTipHexa;
         private MainForm mMainForm_O;
         private int mBlockIdx_i;
-        private bool mEvenDisabled_b;
+        private bool mEventDisabled_b;
 
         private CEAExtension mCEAExtension_O;
         private List<int> mVFPList_O;
@@ -214,7 +214,7 @@ namespace ValvoVio
             this.mtoolTipHexa = toolTipHexa;
             this.mMainForm_O = MainForm_O;
             this.mBlockIdx_i = BlockIdx_i;
-            this.mEvenDisabled_b = false;
+            this.mEventDisabled_b = false;
             this.mCEAExtension_O = CEAExtension_O;
 
             InitializeComponent();
@@ -432,12 +432,12 @@ namespace ValvoVio
 
         private void DisableEvent()
         {
-            mEvenDisabled_b = true;
+            mEventDisabled_b = true;
         }
 
         private void EnableEvent()
         {
-            mEvenDisabled_b = false;
+            mEventDisabled_b = false;
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace ValvoVio
         /// </summary>
         public void RefreshEDIDStructure(object sender, EventArgs e)
         {
-            if (mEvenDisabled_b)
+            if (mEventDisabled_b)
             {
                 return;
             }
@@ -26,7 +26,7 @@ namespace ValvoVio
         public void RefreshControlsValues()
         {
             // Rebuilding the page combo raises its SelectedIndexChanged, which comes back here.
-            if (mEvenDisabled_b)
+            if (mEventDisabled_b)
             {
                 return;
             }

@@ -46,7 +46,7 @@ namespace ValvoVio
         private MainForm mMainForm_O;
         private int mCEAExtensionIdx_i;
         private int mBlockIdx_i;
-        private bool mEvenDisabled_b;
+        private bool mEventDisabled_b;
         private CEAExtension mCEAExtension_O;
         private ToolTip mtoolTipHexa;
         /// <summary>
@@ -66,7 +66,7 @@ namespace ValvoVio
             mMainForm_O = MainForm_O;
             mCEAExtensionIdx_i = CEAExtensionIdx_i;
             mBlockIdx_i = BlockIdx_i;
-            mEvenDisabled_b = false;
+            mEventDisabled_b = false;
             mCEAExtension_O = CEAExtension_O;
             mtoolTipHexa = toolTipHexa;
 
@@ -275,7 +275,7 @@ namespace ValvoVio
                 comboBox420VideoIDLabel4.Items.Add(mVICListVideoFormats_array[i].VideoFormat);
             }
 
-            // The initial selections below are made while mEvenDisabled_b is true; EnableEvent
+            // The initial selections below are made while mEventDisabled_b is true; EnableEvent
             // clears it once they are done.
             DisableEvent();
             // Index 0 is VIC 1, which matches the "1" that the designer puts in each code text
@@ -1033,16 +1033,16 @@ namespace ValvoVio
         }
 
         /// <summary>
-        /// Raises mEvenDisabled_b; always pair it with EnableEvent, as the constructor does.
+        /// Raises mEventDisabled_b; always pair it with EnableEvent, as the constructor does.
         /// </summary>
         private void DisableEvent()
         {
-            mEvenDisabled_b = true;
+            mEventDisabled_b = true;
         }
 
         private void EnableEvent()
         {
-            mEvenDisabled_b = false;
+            mEventDisabled_b = false;
         }
     }
 }

@@ -414,8 +414,8 @@ using System.Globalization;
 
             private unsafe void Display_Dummy_Validated(System.Object sender, System.EventArgs e)
             {
-                // mEvenDisabled_b suppresses this write in the same way as mLoading.
-                if (mEvenDisabled_b || mLoading)
+                // mEventDisabled_b suppresses this write in the same way as mLoading.
+                if (mEventDisabled_b || mLoading)
                 {
                     return;
                 }

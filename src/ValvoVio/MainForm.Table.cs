@@ -23,7 +23,7 @@ namespace ValvoVio
         private uint mSavedTableSize_UL;
         private bool mLoading;
         private bool mModif;
-        private bool mEvenDisabled_b;
+        private bool mEventDisabled_b;
 
         // One structure per base block section, the values passed to the EDID_Manager
         private unsafe EDIDStruct_X* mpEDIDStruct_X;
@@ -914,7 +914,7 @@ namespace ValvoVio
 
         private unsafe void DetailedTiming_Validated(object sender, EventArgs e)
         {
-            if (mEvenDisabled_b || mLoading)
+            if (mEventDisabled_b || mLoading)
             {
                 return;
             }
@@ -958,7 +958,7 @@ namespace ValvoVio
         /// </summary>
         private unsafe void SetDisplayText(byte Tag_B, TextBox TextBox_O)
         {
-            if (mEvenDisabled_b || mLoading)
+            if (mEventDisabled_b || mLoading)
             {
                 return;
             }
@@ -989,7 +989,7 @@ namespace ValvoVio
         /// </summary>
         private unsafe void Display_RangeLimit_Validated(object sender, EventArgs e)
         {
-            if (mEvenDisabled_b || mLoading)
+            if (mEventDisabled_b || mLoading)
             {
                 return;
             }
@@ -1011,7 +1011,7 @@ namespace ValvoVio
 
         private unsafe void Display_ColorPoint_Validated(object sender, EventArgs e)
         {
-            if (mEvenDisabled_b || mLoading)
+            if (mEventDisabled_b || mLoading)
             {
                 return;
             }
@@ -1029,7 +1029,7 @@ namespace ValvoVio
 
         private unsafe void Display_STD_Validated(object sender, EventArgs e)
         {
-            if (mEvenDisabled_b || mLoading)
+            if (mEventDisabled_b || mLoading)
             {
                 return;
             }
@@ -1047,7 +1047,7 @@ namespace ValvoVio
 
         private unsafe void Display_ColorManag_Validated(object sender, EventArgs e)
         {
-            if (mEvenDisabled_b || mLoading)
+            if (mEventDisabled_b || mLoading)
             {
                 return;
             }
@@ -1060,7 +1060,7 @@ namespace ValvoVio
 
         private unsafe void Display_CVT_Validated(object sender, EventArgs e)
         {
-            if (mEvenDisabled_b || mLoading)
+            if (mEventDisabled_b || mLoading)
             {
                 return;
             }
@@ -1081,7 +1081,7 @@ namespace ValvoVio
 
         private unsafe void Display_ESTIII_Validated(object sender, EventArgs e)
         {
-            if (mEvenDisabled_b || mLoading)
+            if (mEventDisabled_b || mLoading)
             {
                 return;
             }

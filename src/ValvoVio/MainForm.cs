@@ -484,12 +484,12 @@ namespace ValvoVio
 
         public void DisableEvent()
         {
-            mEvenDisabled_b = true;
+            mEventDisabled_b = true;
         }
 
         public void EnableEvent()
         {
-            mEvenDisabled_b = false;
+            mEventDisabled_b = false;
         }
 
         /// <summary>
