@@ -1,7 +1,4 @@
 using System;
-using System.Runtime.ExceptionServices;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 
 internal partial class VideoMasterDll : IDisposable
 {
@@ -10,7 +7,6 @@ internal partial class VideoMasterDll : IDisposable
 	/// </summary>
 	public unsafe HINSTANCE__* HInstance_H;
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	public unsafe bool IsLoaded()
 	{
 		// The library must still be held and every listed entry point resolved. Either EEDID
@@ -157,7 +153,6 @@ internal partial class VideoMasterDll : IDisposable
 		}
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	public static bool IsDvChannelType(uint ChannelType)
 	{
 		return ChannelType switch
@@ -178,8 +173,7 @@ internal partial class VideoMasterDll : IDisposable
 		HInstance_H = null;
 	}
 
-	[HandleProcessCorruptedStateExceptions]
-	protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+	protected unsafe virtual void Dispose(bool disposing)
 	{
 		if (disposing)
 		{

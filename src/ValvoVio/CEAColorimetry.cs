@@ -3,10 +3,6 @@ namespace ValvoVio
     using System;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Runtime.CompilerServices;
-    using System.Runtime.ExceptionServices;
-    using System.Runtime.InteropServices;
-    using System.Security.Permissions;
     using System.Windows.Forms;
 
     public partial class CEAColorimetry : UserControl
@@ -350,8 +346,7 @@ namespace ValvoVio
             this.mEventDisabled_b = false; 
         } 
 
-        [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected override void Dispose(bool disposing)
         { 
             if (disposing)
             { 

@@ -293,7 +293,6 @@ namespace ValvoVio
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>
-        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected override void Dispose( bool disposing )
         {
             // Designer components are released only on an explicit dispose, not from finalization.

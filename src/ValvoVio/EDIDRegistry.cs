@@ -4,7 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using System.Runtime.ExceptionServices;
 
 namespace ValvoVio
 {
@@ -241,7 +240,6 @@ namespace ValvoVio
 			Close();
 		}
 
-		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing)
 		{
 			if (!disposing)

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Runtime.ExceptionServices;
 
 namespace ValvoVio
 {
@@ -119,7 +118,6 @@ namespace ValvoVio
 			Close();
 		}
 
-		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose(bool disposing)
 		{
 			if (!disposing)
